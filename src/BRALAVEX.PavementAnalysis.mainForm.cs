@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using System.Drawing.Printing;
 using System.Text;
-using Extensions;
 
 namespace BRALAVEX.PavementAnalysis
 {

@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using MSChart;
 using System.IO;
 using System.Reflection;
 using RTBEx;

@@ -1,8 +1,6 @@
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
-using Interop.MSChart20Lib;
-using MSDataSourceLib;
 using System.Data.OleDb;
 using System.Xml;
 

@@ -3,6 +3,7 @@ using System.Drawing;
 using System.ComponentModel;
 using System.Drawing.Printing;
 using System.Windows.Forms;
+using RTBEx;
 using System.IO;
 using System.Xml.Serialization;
 using Klik.Windows.Forms;
@@ -36,6 +37,8 @@ namespace BRALAVEX.PavementAnalysis
 			this.structLayerCoeffMenuItem = new System.Windows.Forms.MenuItem();
 			this.costsMenuItem = new System.Windows.Forms.MenuItem();
 			this.defaultAsphaltSurfaceMenuItem = new System.Windows.Forms.MenuItem();
+			this.curbWidthMenuItem = new System.Windows.Forms.MenuItem();
+			this.useDefaultsMenuItem = new System.Windows.Forms.MenuItem();
 			this.multiplicationFactorsMenuItem = new System.Windows.Forms.MenuItem();
 			this.maintIntervalsMenuItem = new System.Windows.Forms.MenuItem();
 			this.helpMenuItem = new System.Windows.Forms.MenuItem();
@@ -449,7 +452,9 @@ namespace BRALAVEX.PavementAnalysis
 																							this.costsMenuItem,
 																							this.defaultAsphaltSurfaceMenuItem,
 																							this.multiplicationFactorsMenuItem,
-																							this.maintIntervalsMenuItem});
+																							this.maintIntervalsMenuItem,
+																							this.curbWidthMenuItem,
+																							this.useDefaultsMenuItem});
 			this.configMenuItem.Text = "&Config";
 			// 
 			// structLayerCoeffMenuItem
@@ -481,6 +486,18 @@ namespace BRALAVEX.PavementAnalysis
 			this.maintIntervalsMenuItem.Index = 4;
 			this.maintIntervalsMenuItem.Text = "Set Maintenance Intervals";
 			this.maintIntervalsMenuItem.Click += new System.EventHandler(this.maintIntervalsMenuItem_Click);
+			// 
+			// curbWidthMenuItem
+			// 
+			this.curbWidthMenuItem.Index = 5;
+			this.curbWidthMenuItem.Text = "Set Default Curb Widths";
+			this.curbWidthMenuItem.Click += new System.EventHandler(this.curbWidthMenuItem_Click);
+			// 
+			// useDefaultsMenuItem
+			// 
+			this.useDefaultsMenuItem.Index = 6;
+			this.useDefaultsMenuItem.Text = "Use Defaults";
+			this.useDefaultsMenuItem.Click += new System.EventHandler(this.useDefaultsMenuItem_Click);
 			// 
 			// helpMenuItem
 			// 
