@@ -13,7 +13,10 @@ namespace PavementAnalysis.Tests
 	{
 		public static T Field<T>(object owner, string name)
 		{
-			return (T)owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
+			FieldInfo field = owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance);
+			if (field == null)
+				throw new ArgumentException(owner.GetType().Name + " has no field " + name);
+			return (T)field.GetValue(owner);
 		}
 
 		public static void Invoke(object owner, string method)
@@ -24,7 +27,8 @@ namespace PavementAnalysis.Tests
 		public static mainForm NewMainForm()
 		{
 			mainForm form = new mainForm();
-			form.CreateControl();
+			form.Show();
+			Application.DoEvents();
 			return form;
 		}
 
