@@ -857,7 +857,7 @@ namespace BRALAVEX.PavementAnalysis
 				for (int i = 0; i < Paths().Length; i++)
 					doc.SelectSingleNode(Paths()[i]).InnerText = Boxes()[i].Text;
 				ConfigurationFile.Save(doc, "sPAD.pcf");
-				this.Hide();
+				this.DialogResult = DialogResult.OK;
 			}
 			catch (Exception err)
 			{
@@ -872,7 +872,7 @@ namespace BRALAVEX.PavementAnalysis
 		private void CancelBtn_Click(object sender, System.EventArgs e)
 		{
 			LoadDefaults();
-			this.Hide();
+			this.DialogResult = DialogResult.Cancel;
 		}
 	}
 }

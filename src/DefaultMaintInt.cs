@@ -229,7 +229,7 @@ namespace BRALAVEX.PavementAnalysis
 		private void OkBtn_Click(object sender, System.EventArgs e)
 		{
 			SaveMaintenanceIntervals();
-			this.Hide();
+			this.DialogResult = DialogResult.OK;
 		}
 
 		/// <summary>
@@ -238,7 +238,7 @@ namespace BRALAVEX.PavementAnalysis
 		private void CancelBtn_Click(object sender, System.EventArgs e)
 		{
 			PopulateIntervals();
-			this.Hide();
+			this.DialogResult = DialogResult.Cancel;
 		}
 	}
 }

@@ -884,6 +884,8 @@ namespace BRALAVEX.PavementAnalysis
 		{
 			SaveToPAD();
 			// Hides instead of closing, so the same instance and its values can be shown again.
+			// Setting the result ends the modal loop, which gives the owner window back to the user.
+			this.DialogResult = DialogResult.OK;
 			this.Hide();
 		}
 
@@ -915,6 +917,7 @@ namespace BRALAVEX.PavementAnalysis
 		private void CancelBtn_Click(object sender, System.EventArgs e)
 		{
 			LoadFromPAD(WorkingPAD);
+			this.DialogResult = DialogResult.Cancel;
 			this.Hide();
 		}
 		#endregion

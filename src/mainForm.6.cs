@@ -372,6 +372,8 @@ namespace BRALAVEX.PavementAnalysis
                 }
 
             }
+            if (e.Cancel)
+                return;
 
             // Each shared object is closed only if it was created, so closing works even when
             // startup failed partway.

@@ -32,6 +32,34 @@ namespace PavementAnalysis.Tests
 			return form;
 		}
 
+		/// <summary>
+		/// Answers the next modal dialog (a message box, or one of the program's dialogs) the way a
+		/// user would: the action gets the dialog once it is on screen, and closes it. With more
+		/// times, the dialogs that follow are answered the same way.
+		/// </summary>
+		public static void WhenDialogShows(Action<Form> answer, int times = 1)
+		{
+			Timer timer = new Timer();
+			timer.Interval = 100;
+			timer.Tick += delegate
+			{
+				foreach (Form open in Application.OpenForms)
+				{
+					if (open.Modal && open.Visible)
+					{
+						if (--times == 0)
+						{
+							timer.Stop();
+							timer.Dispose();
+						}
+						answer(open);
+						return;
+					}
+				}
+			};
+			timer.Start();
+		}
+
 		public static string TempFile(string extension)
 		{
 			return Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + extension);
