@@ -60,6 +60,32 @@ namespace PavementAnalysis.Tests
 			timer.Start();
 		}
 
+		/// <summary>
+		/// Puts the settings files beside the program back as they were when the test ends.
+		/// </summary>
+		public static IDisposable KeepSettings()
+		{
+			return new SettingsKeeper();
+		}
+
+		private class SettingsKeeper : IDisposable
+		{
+			private readonly string[] names = { "sPAD.pcf", "PAD.pcf" };
+			private readonly byte[][] saved = new byte[2][];
+
+			public SettingsKeeper()
+			{
+				for (int i = 0; i < names.Length; i++)
+					saved[i] = File.ReadAllBytes(Path.Combine(Application.StartupPath, names[i]));
+			}
+
+			public void Dispose()
+			{
+				for (int i = 0; i < names.Length; i++)
+					File.WriteAllBytes(Path.Combine(Application.StartupPath, names[i]), saved[i]);
+			}
+		}
+
 		public static string TempFile(string extension)
 		{
 			return Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + extension);

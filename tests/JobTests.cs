@@ -37,5 +37,95 @@ namespace PavementAnalysis.Tests
 			Assert.Equal("Exit Application", asked);
 			Assert.True(form.IsDisposed || !form.Visible);
 		}
+
+		[Fact]
+		public void ProjectInformationTurnsLotAndCurbIntoSquareYards()
+		{
+			mainForm form = Harness.NewMainForm();
+			C<TextBox>(form, "carLotTextBox").Text = "900";
+			Assert.Equal("100", C<TextBox>(form, "carLotSqYrdTextBox").Text);
+			MainWindowTests.Pick(C<ComboBox>(form, "curbWidthComboBox"), "12 in.");
+			C<TextBox>(form, "carCurbLnFtTextBox").Text = "90";
+			Assert.Equal("10", C<TextBox>(form, "carCurbSqYdsTextBox").Text);
+			MainWindowTests.Pick(C<ComboBox>(form, "curbWidthComboBox"), "24 in.");
+			Assert.Equal("20", C<TextBox>(form, "carCurbSqYdsTextBox").Text);
+			form.Dispose();
+		}
+
+		[Fact]
+		public void PavementDesignGivesThicknessesAndOpensTheRecommendationTable()
+		{
+			mainForm form = MainWindowTests.TypedProject();
+			Assert.Equal("4.5", C<TextBox>(form, "ACIThicknessParkingTextBox").Text);
+			Assert.Equal("2.250", C<TextBox>(form, "ACIStructuralParkingTextBox").Text);
+			Assert.Equal("4.03", C<TextBox>(form, "depthBaseParkingTextBox").Text);
+			Assert.Equal("6.03", C<TextBox>(form, "fullDepthEquivalentParkingTextBox").Text);
+			C<ComboBox>(form, "projectLifeComboBox").SelectedItem = "40";
+			Assert.Equal("5.5", C<TextBox>(form, "ACIThicknessParkingTextBox").Text);
+			// A CBR of 30 picks k 400.
+			C<TextBox>(form, "CBRTextBox").Text = "30";
+			Assert.Equal("400", C<ComboBox>(form, "modulusComboBox").Text);
+
+			string table = null;
+			Harness.WhenDialogShows(delegate(Form dialog) { table = dialog.Controls.Find("tableTextBox", true)[0].Text; dialog.DialogResult = DialogResult.OK; });
+			C<TabControl>(form, "mainTabControl").SelectedIndex = 1;
+			Application.DoEvents();
+			C<Button>(form, "recommendationTableButton").PerformClick();
+			Assert.Contains("Subgrade k = 500 pci", table);
+			Assert.Matches(@"478\s+A\s+3\.5\s+4\.0\s+5\.0", table);
+			form.Dispose();
+		}
+
+		[Fact]
+		public void ExistingDesignWarnsUnderFourInchesOfEquivalentConcrete()
+		{
+			mainForm form = MainWindowTests.TypedProject();
+			Assert.Equal("2.40", C<TextBox>(form, "specsCarStructuralTextBox").Text);
+			Assert.Equal("4.80", C<TextBox>(form, "equivalentCarThicknessTextBox").Text);
+			ErrorProvider errors = Harness.Field<ErrorProvider>(form, "mainErrorProvider");
+			Assert.Equal("", errors.GetError(C<TextBox>(form, "equivalentCarThicknessTextBox")));
+			C<TextBox>(form, "specsCarStoneInchesTextBox").Text = "2";
+			Assert.Equal("3.68", C<TextBox>(form, "equivalentCarThicknessTextBox").Text);
+			Assert.NotEqual("", errors.GetError(C<TextBox>(form, "equivalentCarThicknessTextBox")));
+			form.Dispose();
+		}
+
+		[Fact]
+		public void CostsDeriveUnitCostsAndRefuseLetters()
+		{
+			mainForm form = MainWindowTests.TypedProject();
+			C<TextBox>(form, "costsHaulTextBox").Text = "7";
+			Assert.Equal("22.00", C<TextBox>(form, "costsCrushedStoneTotalTextBox").Text);
+			// 135 lb/cu ft x 27 / 2000 x $22 / 36 per sq. yd.-in.
+			Assert.Equal("1.11", C<TextBox>(form, "costsAggregateBaseSqYdInTextBox").Text);
+			Assert.Equal("2.64", C<TextBox>(form, "costsConcreteSqYdInTextBox").Text);
+			// (10000 + 100) sq. yds. / 36 per stall.
+			Assert.Equal("280.56", C<TextBox>(form, "costsNumCarParkingStallsTextBox").Text);
+			KeyPressEventArgs letter = new KeyPressEventArgs('a');
+			form.GetType().GetMethod("costsHaulTextBox_KeyPress", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+				.Invoke(form, new object[] { form, letter });
+			Assert.True(letter.Handled);
+			form.Dispose();
+		}
+
+		[Fact]
+		public void UseDefaultsAndMultiplicationFactorsChangeTheMainWindowsFigures()
+		{
+			mainForm form = MainWindowTests.TypedProject();
+			C<ComboBox>(form, "curbWidthComboBox").SelectedIndex = 0;
+			Harness.Field<MenuItem>(form, "useDefaultsMenuItem").PerformClick();
+			Assert.Equal("12 in.", C<ComboBox>(form, "curbWidthComboBox").Text);
+
+			Harness.WhenDialogShows(delegate(Form dialog)
+			{
+				dialog.Controls.Find("AggrBaseCourseTxt", true)[0].Text = "150";
+				((Button)dialog.Controls.Find("OkBtn", true)[0]).PerformClick();
+			});
+			Harness.Field<MenuItem>(form, "multiplicationFactorsMenuItem").PerformClick();
+			// 150 x 27 / 2000 x $20 / 36 = 1.125, rounded to even
+			Assert.Equal("1.12", C<TextBox>(form, "costsAggregateBaseSqYdInTextBox").Text);
+			Assert.True(form.Enabled);
+			form.Dispose();
+		}
 	}
 }

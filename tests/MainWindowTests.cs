@@ -15,7 +15,7 @@ namespace PavementAnalysis.Tests
 			return found.Length > 0 ? (T)found[0] : Harness.Field<T>(form, name);
 		}
 
-		private static void Pick(ComboBox box, string text)
+		public static void Pick(ComboBox box, string text)
 		{
 			foreach (object item in box.Items)
 			{
