@@ -19,11 +19,6 @@ namespace PavementAnalysis.Tests
 			return (T)field.GetValue(owner);
 		}
 
-		public static void Invoke(object owner, string method)
-		{
-			owner.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(owner, new object[] { owner, EventArgs.Empty });
-		}
-
 		public static mainForm NewMainForm()
 		{
 			mainForm form = new mainForm();
@@ -90,5 +85,63 @@ namespace PavementAnalysis.Tests
 		{
 			return Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + extension);
 		}
+
+		public static T C<T>(Control owner, string name) where T : Control
+		{
+			Control[] found = owner.Controls.Find(name, true);
+			return found.Length > 0 ? (T)found[0] : Field<T>(owner, name);
+		}
+
+		public static void Pick(ComboBox box, string text)
+		{
+			foreach (object item in box.Items)
+			{
+				if (((mainForm.ListBoxItem)item).ItemText == text)
+				{
+					box.SelectedItem = item;
+					return;
+				}
+			}
+			throw new InvalidOperationException(text + " is not in " + box.Name);
+		}
+
+		/// <summary>
+		/// Opens the tab (and Costs / Rates page) that holds the button, then clicks it.
+		/// </summary>
+		public static void Click(mainForm form, int tab, int costsPage, string button)
+		{
+			C<TabControl>(form, "mainTabControl").SelectedIndex = tab;
+			if (costsPage >= 0)
+				C<TabControl>(form, "subCostsRatesTabControl").SelectedIndex = costsPage;
+			Application.DoEvents();
+			C<Button>(form, button).PerformClick();
+		}
+
+		/// <summary>
+		/// A project typed in the way a user fills the tabs.
+		/// </summary>
+		public static mainForm TypedProject()
+		{
+			mainForm form = NewMainForm();
+			C<TextBox>(form, "projectTextBox").Text = "Mall lot";
+			Pick(C<ComboBox>(form, "curbWidthComboBox"), "12 in.");
+			C<TextBox>(form, "carLotTextBox").Text = "90000";
+			C<TextBox>(form, "carCurbLnFtTextBox").Text = "900";
+			C<TextBox>(form, "driveLotTextBox").Text = "45000";
+			C<TextBox>(form, "driveCurbTextBox").Text = "450";
+			Pick(C<ComboBox>(form, "compStrComboBox"), "3500");
+			Pick(C<ComboBox>(form, "modulusComboBox"), "300");
+			C<ComboBox>(form, "projectLifeComboBox").SelectedItem = "20";
+			Pick(C<ComboBox>(form, "trafficParkingComboBox"), "A - Car parking areas and access lanes");
+			Pick(C<ComboBox>(form, "trafficDriveComboBox"), "B - Shopping center entrance and service lanes");
+			C<TextBox>(form, "ADTTParkingTextBox").Text = "1";
+			C<TextBox>(form, "ADDTDriveTextBox").Text = "50";
+			Click(form, 2, -1, "applyExistingDesignDefaultsButton");
+			Click(form, 3, 0, "applyDefaultsConcreteCostsButton");
+			Click(form, 3, 1, "applyDefaultsAsphaltCosts");
+			Click(form, 3, 2, "button1");
+			return form;
+		}
+
 	}
 }

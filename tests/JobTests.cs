@@ -9,17 +9,11 @@ namespace PavementAnalysis.Tests
 	[Collection("WinForms")]
 	public class JobTests
 	{
-		private static T C<T>(Form form, string name) where T : Control
-		{
-			Control[] found = form.Controls.Find(name, true);
-			return found.Length > 0 ? (T)found[0] : Harness.Field<T>(form, name);
-		}
-
 		[Fact]
 		public void ClosingWithUnsavedChangesAsksAndCancelKeepsTheWindowAndItsDialogs()
 		{
 			mainForm form = Harness.NewMainForm();
-			C<TextBox>(form, "projectTextBox").Text = "Changed";
+			Harness.C<TextBox>(form, "projectTextBox").Text = "Changed";
 			string asked = null;
 			Harness.WhenDialogShows(delegate(Form box) { asked = box.Text; box.DialogResult = DialogResult.Cancel; });
 			form.Close();
@@ -42,35 +36,35 @@ namespace PavementAnalysis.Tests
 		public void ProjectInformationTurnsLotAndCurbIntoSquareYards()
 		{
 			mainForm form = Harness.NewMainForm();
-			C<TextBox>(form, "carLotTextBox").Text = "900";
-			Assert.Equal("100", C<TextBox>(form, "carLotSqYrdTextBox").Text);
-			MainWindowTests.Pick(C<ComboBox>(form, "curbWidthComboBox"), "12 in.");
-			C<TextBox>(form, "carCurbLnFtTextBox").Text = "90";
-			Assert.Equal("10", C<TextBox>(form, "carCurbSqYdsTextBox").Text);
-			MainWindowTests.Pick(C<ComboBox>(form, "curbWidthComboBox"), "24 in.");
-			Assert.Equal("20", C<TextBox>(form, "carCurbSqYdsTextBox").Text);
+			Harness.C<TextBox>(form, "carLotTextBox").Text = "900";
+			Assert.Equal("100", Harness.C<TextBox>(form, "carLotSqYrdTextBox").Text);
+			Harness.Pick(Harness.C<ComboBox>(form, "curbWidthComboBox"), "12 in.");
+			Harness.C<TextBox>(form, "carCurbLnFtTextBox").Text = "90";
+			Assert.Equal("10", Harness.C<TextBox>(form, "carCurbSqYdsTextBox").Text);
+			Harness.Pick(Harness.C<ComboBox>(form, "curbWidthComboBox"), "24 in.");
+			Assert.Equal("20", Harness.C<TextBox>(form, "carCurbSqYdsTextBox").Text);
 			form.Dispose();
 		}
 
 		[Fact]
 		public void PavementDesignGivesThicknessesAndOpensTheRecommendationTable()
 		{
-			mainForm form = MainWindowTests.TypedProject();
-			Assert.Equal("4.5", C<TextBox>(form, "ACIThicknessParkingTextBox").Text);
-			Assert.Equal("2.250", C<TextBox>(form, "ACIStructuralParkingTextBox").Text);
-			Assert.Equal("4.03", C<TextBox>(form, "depthBaseParkingTextBox").Text);
-			Assert.Equal("6.03", C<TextBox>(form, "fullDepthEquivalentParkingTextBox").Text);
-			C<ComboBox>(form, "projectLifeComboBox").SelectedItem = "40";
-			Assert.Equal("5.5", C<TextBox>(form, "ACIThicknessParkingTextBox").Text);
+			mainForm form = Harness.TypedProject();
+			Assert.Equal("4.5", Harness.C<TextBox>(form, "ACIThicknessParkingTextBox").Text);
+			Assert.Equal("2.250", Harness.C<TextBox>(form, "ACIStructuralParkingTextBox").Text);
+			Assert.Equal("4.03", Harness.C<TextBox>(form, "depthBaseParkingTextBox").Text);
+			Assert.Equal("6.03", Harness.C<TextBox>(form, "fullDepthEquivalentParkingTextBox").Text);
+			Harness.C<ComboBox>(form, "projectLifeComboBox").SelectedItem = "40";
+			Assert.Equal("5.5", Harness.C<TextBox>(form, "ACIThicknessParkingTextBox").Text);
 			// A CBR of 30 picks k 400.
-			C<TextBox>(form, "CBRTextBox").Text = "30";
-			Assert.Equal("400", C<ComboBox>(form, "modulusComboBox").Text);
+			Harness.C<TextBox>(form, "CBRTextBox").Text = "30";
+			Assert.Equal("400", Harness.C<ComboBox>(form, "modulusComboBox").Text);
 
 			string table = null;
 			Harness.WhenDialogShows(delegate(Form dialog) { table = dialog.Controls.Find("tableTextBox", true)[0].Text; dialog.DialogResult = DialogResult.OK; });
-			C<TabControl>(form, "mainTabControl").SelectedIndex = 1;
+			Harness.C<TabControl>(form, "mainTabControl").SelectedIndex = 1;
 			Application.DoEvents();
-			C<Button>(form, "recommendationTableButton").PerformClick();
+			Harness.C<Button>(form, "recommendationTableButton").PerformClick();
 			Assert.Contains("Subgrade k = 500 pci", table);
 			Assert.Matches(@"478\s+A\s+3\.5\s+4\.0\s+5\.0", table);
 			form.Dispose();
@@ -79,28 +73,28 @@ namespace PavementAnalysis.Tests
 		[Fact]
 		public void ExistingDesignWarnsUnderFourInchesOfEquivalentConcrete()
 		{
-			mainForm form = MainWindowTests.TypedProject();
-			Assert.Equal("2.40", C<TextBox>(form, "specsCarStructuralTextBox").Text);
-			Assert.Equal("4.80", C<TextBox>(form, "equivalentCarThicknessTextBox").Text);
+			mainForm form = Harness.TypedProject();
+			Assert.Equal("2.40", Harness.C<TextBox>(form, "specsCarStructuralTextBox").Text);
+			Assert.Equal("4.80", Harness.C<TextBox>(form, "equivalentCarThicknessTextBox").Text);
 			ErrorProvider errors = Harness.Field<ErrorProvider>(form, "mainErrorProvider");
-			Assert.Equal("", errors.GetError(C<TextBox>(form, "equivalentCarThicknessTextBox")));
-			C<TextBox>(form, "specsCarStoneInchesTextBox").Text = "2";
-			Assert.Equal("3.68", C<TextBox>(form, "equivalentCarThicknessTextBox").Text);
-			Assert.NotEqual("", errors.GetError(C<TextBox>(form, "equivalentCarThicknessTextBox")));
+			Assert.Equal("", errors.GetError(Harness.C<TextBox>(form, "equivalentCarThicknessTextBox")));
+			Harness.C<TextBox>(form, "specsCarStoneInchesTextBox").Text = "2";
+			Assert.Equal("3.68", Harness.C<TextBox>(form, "equivalentCarThicknessTextBox").Text);
+			Assert.NotEqual("", errors.GetError(Harness.C<TextBox>(form, "equivalentCarThicknessTextBox")));
 			form.Dispose();
 		}
 
 		[Fact]
 		public void CostsDeriveUnitCostsAndRefuseLetters()
 		{
-			mainForm form = MainWindowTests.TypedProject();
-			C<TextBox>(form, "costsHaulTextBox").Text = "7";
-			Assert.Equal("22.00", C<TextBox>(form, "costsCrushedStoneTotalTextBox").Text);
+			mainForm form = Harness.TypedProject();
+			Harness.C<TextBox>(form, "costsHaulTextBox").Text = "7";
+			Assert.Equal("22.00", Harness.C<TextBox>(form, "costsCrushedStoneTotalTextBox").Text);
 			// 135 lb/cu ft x 27 / 2000 x $22 / 36 per sq. yd.-in.
-			Assert.Equal("1.11", C<TextBox>(form, "costsAggregateBaseSqYdInTextBox").Text);
-			Assert.Equal("2.64", C<TextBox>(form, "costsConcreteSqYdInTextBox").Text);
+			Assert.Equal("1.11", Harness.C<TextBox>(form, "costsAggregateBaseSqYdInTextBox").Text);
+			Assert.Equal("2.64", Harness.C<TextBox>(form, "costsConcreteSqYdInTextBox").Text);
 			// (10000 + 100) sq. yds. / 36 per stall.
-			Assert.Equal("280.56", C<TextBox>(form, "costsNumCarParkingStallsTextBox").Text);
+			Assert.Equal("280.56", Harness.C<TextBox>(form, "costsNumCarParkingStallsTextBox").Text);
 			KeyPressEventArgs letter = new KeyPressEventArgs('a');
 			form.GetType().GetMethod("costsHaulTextBox_KeyPress", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
 				.Invoke(form, new object[] { form, letter });
@@ -111,10 +105,10 @@ namespace PavementAnalysis.Tests
 		[Fact]
 		public void UseDefaultsAndMultiplicationFactorsChangeTheMainWindowsFigures()
 		{
-			mainForm form = MainWindowTests.TypedProject();
-			C<ComboBox>(form, "curbWidthComboBox").SelectedIndex = 0;
+			mainForm form = Harness.TypedProject();
+			Harness.C<ComboBox>(form, "curbWidthComboBox").SelectedIndex = 0;
 			Harness.Field<MenuItem>(form, "useDefaultsMenuItem").PerformClick();
-			Assert.Equal("12 in.", C<ComboBox>(form, "curbWidthComboBox").Text);
+			Assert.Equal("12 in.", Harness.C<ComboBox>(form, "curbWidthComboBox").Text);
 
 			Harness.WhenDialogShows(delegate(Form dialog)
 			{
@@ -123,7 +117,7 @@ namespace PavementAnalysis.Tests
 			});
 			Harness.Field<MenuItem>(form, "multiplicationFactorsMenuItem").PerformClick();
 			// 150 x 27 / 2000 x $20 / 36 = 1.125, rounded to even
-			Assert.Equal("1.12", C<TextBox>(form, "costsAggregateBaseSqYdInTextBox").Text);
+			Assert.Equal("1.12", Harness.C<TextBox>(form, "costsAggregateBaseSqYdInTextBox").Text);
 			Assert.True(form.Enabled);
 			form.Dispose();
 		}

@@ -20,7 +20,7 @@ namespace PavementAnalysis.Tests
 		[Fact]
 		public void PrintedCostSummaryHoldsTheReportText()
 		{
-			mainForm form = MainWindowTests.TypedProject();
+			mainForm form = Harness.TypedProject();
 			Harness.Field<TabControl>(form, "mainTabControl").SelectedIndex = 4;
 			string pdfFolder = Path.Combine(Environment.GetEnvironmentVariable("HOME") ?? "/root", "PDF");
 			DateTime started = DateTime.Now.AddSeconds(-1);
