@@ -121,5 +121,36 @@ namespace PavementAnalysis.Tests
 			Assert.True(form.Enabled);
 			form.Dispose();
 		}
+
+		[Fact]
+		public void OpeningAFileThatIsNotAProjectKeepsTheCurrentOne()
+		{
+			mainForm form = Harness.TypedProject();
+			string file = Harness.TempFile(".pad");
+			File.WriteAllText(file, "<notes>not a project</notes>");
+			string caption = null;
+			Harness.WhenDialogShows(delegate(Form box) { caption = box.Text; box.DialogResult = DialogResult.OK; });
+			Harness.Field<OpenFileDialog>(form, "openFileDialog1").FileName = file;
+			form.GetType().GetMethod("openFileDialog1_FileOk", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+				.Invoke(form, new object[] { form, new System.ComponentModel.CancelEventArgs() });
+			Assert.Equal("Open File Error", caption);
+			Assert.Equal("Mall lot", Harness.Field<PavementAnalysisDocument>(form, "PAD").ProjectName);
+			Assert.Equal("Mall lot", Harness.C<TextBox>(form, "projectTextBox").Text);
+			form.Dispose();
+			File.Delete(file);
+		}
+
+		[Fact]
+		public void SavingAnUntitledProjectAsksForAName()
+		{
+			mainForm form = Harness.NewMainForm();
+			Harness.C<TextBox>(form, "projectTextBox").Text = "Untitled lot";
+			bool asked = false;
+			Harness.WhenDialogShows(delegate(Form dialog) { asked = true; dialog.DialogResult = DialogResult.Cancel; });
+			Harness.Field<MenuItem>(form, "saveMenuItem").PerformClick();
+			Assert.True(asked);
+			Assert.False(Harness.Field<PavementAnalysisDocument>(form, "PAD").IsSaved);
+			form.Dispose();
+		}
 	}
 }
