@@ -19,6 +19,12 @@ namespace BRALAVEX.PavementAnalysis
 			return doc;
 		}
 
+		public static void ShowError(Exception e)
+		{
+			MessageBox.Show("The following error occurred: " + e.Message, "Pavement Analysis Error",
+				MessageBoxButtons.OK, MessageBoxIcon.Error);
+		}
+
 		public static void Save(XmlDocument doc, string pcfDoc)
 		{
 			doc.Save(Application.StartupPath + "\\" + pcfDoc);

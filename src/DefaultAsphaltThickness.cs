@@ -56,8 +56,7 @@ namespace BRALAVEX.PavementAnalysis
 			}
 			catch (Exception e)
 			{
-				MessageBox.Show("The following error occurred: " + e.Message, "Pavement Analysis Error",
-					MessageBoxButtons.OK, MessageBoxIcon.Error);
+				ConfigurationFile.ShowError(e);
 			}
 		}
 
@@ -337,8 +336,7 @@ namespace BRALAVEX.PavementAnalysis
 			}
 			catch (Exception err)
 			{
-				MessageBox.Show("The following error occurred: " + err.Message, "Pavement Analysis Error",
-					MessageBoxButtons.OK, MessageBoxIcon.Error);
+				ConfigurationFile.ShowError(err);
 			}
 		}
 	}

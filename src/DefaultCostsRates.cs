@@ -168,8 +168,7 @@ namespace BRALAVEX.PavementAnalysis
 			}
 			catch (Exception e)
 			{
-				MessageBox.Show("The following error occurred: " + e.Message, "Pavement Analysis Error",
-					MessageBoxButtons.OK, MessageBoxIcon.Error);
+				ConfigurationFile.ShowError(e);
 			}
 		}
 
@@ -861,8 +860,7 @@ namespace BRALAVEX.PavementAnalysis
 			}
 			catch (Exception err)
 			{
-				MessageBox.Show("The following error occurred: " + err.Message, "Pavement Analysis Error",
-					MessageBoxButtons.OK, MessageBoxIcon.Error);
+				ConfigurationFile.ShowError(err);
 			}
 		}
 
