@@ -159,7 +159,7 @@ namespace BRALAVEX.PavementAnalysis
 			this.surfaceParkingLabel.Location = new System.Drawing.Point(6, 167);
 			this.surfaceParkingLabel.Name = "surfaceParkingLabel";
 			this.surfaceParkingLabel.Size = new System.Drawing.Size(150, 20);
-			this.surfaceParkingLabel.Text = "Car Parking Area thickness, in.";
+			this.surfaceParkingLabel.Text = "Car Parking Area, in.";
 			// 
 			// surfaceParkingTextBox
 			// 
@@ -173,7 +173,7 @@ namespace BRALAVEX.PavementAnalysis
 			this.surfaceDriveLabel.Location = new System.Drawing.Point(230, 167);
 			this.surfaceDriveLabel.Name = "surfaceDriveLabel";
 			this.surfaceDriveLabel.Size = new System.Drawing.Size(160, 20);
-			this.surfaceDriveLabel.Text = "Drive and Truck Area thickness, in.";
+			this.surfaceDriveLabel.Text = "Drive and Truck Area, in.";
 			// 
 			// surfaceDriveTextBox
 			// 
@@ -206,7 +206,7 @@ namespace BRALAVEX.PavementAnalysis
 			this.bituminousParkingLabel.Location = new System.Drawing.Point(6, 167);
 			this.bituminousParkingLabel.Name = "bituminousParkingLabel";
 			this.bituminousParkingLabel.Size = new System.Drawing.Size(150, 20);
-			this.bituminousParkingLabel.Text = "Car Parking Area thickness, in.";
+			this.bituminousParkingLabel.Text = "Car Parking Area, in.";
 			// 
 			// bituminousParkingTextBox
 			// 
@@ -220,7 +220,7 @@ namespace BRALAVEX.PavementAnalysis
 			this.bituminousDriveLabel.Location = new System.Drawing.Point(230, 167);
 			this.bituminousDriveLabel.Name = "bituminousDriveLabel";
 			this.bituminousDriveLabel.Size = new System.Drawing.Size(160, 20);
-			this.bituminousDriveLabel.Text = "Drive and Truck Area thickness, in.";
+			this.bituminousDriveLabel.Text = "Drive and Truck Area, in.";
 			// 
 			// bituminousDriveTextBox
 			// 
@@ -253,7 +253,7 @@ namespace BRALAVEX.PavementAnalysis
 			this.baseParkingLabel.Location = new System.Drawing.Point(6, 167);
 			this.baseParkingLabel.Name = "baseParkingLabel";
 			this.baseParkingLabel.Size = new System.Drawing.Size(150, 20);
-			this.baseParkingLabel.Text = "Car Parking Area thickness, in.";
+			this.baseParkingLabel.Text = "Car Parking Area, in.";
 			// 
 			// baseParkingTextBox
 			// 
@@ -267,7 +267,7 @@ namespace BRALAVEX.PavementAnalysis
 			this.baseDriveLabel.Location = new System.Drawing.Point(230, 167);
 			this.baseDriveLabel.Name = "baseDriveLabel";
 			this.baseDriveLabel.Size = new System.Drawing.Size(160, 20);
-			this.baseDriveLabel.Text = "Drive and Truck Area thickness, in.";
+			this.baseDriveLabel.Text = "Drive and Truck Area, in.";
 			// 
 			// baseDriveTextBox
 			// 

@@ -831,6 +831,7 @@ namespace BRALAVEX.PavementAnalysis
 			// 
 			// DefaultCostsRates
 			// 
+			this.CancelButton = this.CancelBtn;
 			this.ClientSize = new System.Drawing.Size(680, 580);
 			this.Controls.AddRange(new System.Windows.Forms.Control[] {
 																		  this.asphaltCostsGroupBox,

@@ -211,6 +211,7 @@ namespace BRALAVEX.PavementAnalysis
 			// 
 			// DefaultMaintInt
 			// 
+			this.CancelButton = this.CancelBtn;
 			this.ClientSize = new System.Drawing.Size(316, 428);
 			this.Controls.AddRange(new System.Windows.Forms.Control[] {
 																		  this.plansTabControl,

@@ -68,12 +68,12 @@ namespace BRALAVEX.PavementAnalysis
 			// 
 			this.parkingAreaLabel.Location = new System.Drawing.Point(12, 15);
 			this.parkingAreaLabel.Name = "parkingAreaLabel";
-			this.parkingAreaLabel.Size = new System.Drawing.Size(200, 20);
+			this.parkingAreaLabel.Size = new System.Drawing.Size(250, 20);
 			this.parkingAreaLabel.Text = "Car Parking Area surface course, in.";
 			// 
 			// parkingAreaTextBox
 			// 
-			this.parkingAreaTextBox.Location = new System.Drawing.Point(220, 12);
+			this.parkingAreaTextBox.Location = new System.Drawing.Point(265, 12);
 			this.parkingAreaTextBox.Name = "parkingAreaTextBox";
 			this.parkingAreaTextBox.Size = new System.Drawing.Size(60, 20);
 			this.parkingAreaTextBox.TabIndex = 0;
@@ -82,19 +82,19 @@ namespace BRALAVEX.PavementAnalysis
 			// 
 			this.driveAreaLabel.Location = new System.Drawing.Point(12, 45);
 			this.driveAreaLabel.Name = "driveAreaLabel";
-			this.driveAreaLabel.Size = new System.Drawing.Size(200, 20);
+			this.driveAreaLabel.Size = new System.Drawing.Size(250, 20);
 			this.driveAreaLabel.Text = "Drive and Truck Area surface course, in.";
 			// 
 			// driveAreaTextBox
 			// 
-			this.driveAreaTextBox.Location = new System.Drawing.Point(220, 42);
+			this.driveAreaTextBox.Location = new System.Drawing.Point(265, 42);
 			this.driveAreaTextBox.Name = "driveAreaTextBox";
 			this.driveAreaTextBox.Size = new System.Drawing.Size(60, 20);
 			this.driveAreaTextBox.TabIndex = 1;
 			// 
 			// OkBtn
 			// 
-			this.OkBtn.Location = new System.Drawing.Point(124, 80);
+			this.OkBtn.Location = new System.Drawing.Point(169, 80);
 			this.OkBtn.Name = "OkBtn";
 			this.OkBtn.TabIndex = 2;
 			this.OkBtn.Text = "OK";
@@ -103,7 +103,7 @@ namespace BRALAVEX.PavementAnalysis
 			// CancelBtn
 			// 
 			this.CancelBtn.DialogResult = System.Windows.Forms.DialogResult.Cancel;
-			this.CancelBtn.Location = new System.Drawing.Point(205, 80);
+			this.CancelBtn.Location = new System.Drawing.Point(250, 80);
 			this.CancelBtn.Name = "CancelBtn";
 			this.CancelBtn.TabIndex = 3;
 			this.CancelBtn.Text = "Cancel";
@@ -112,7 +112,7 @@ namespace BRALAVEX.PavementAnalysis
 			// 
 			this.AcceptButton = this.OkBtn;
 			this.CancelButton = this.CancelBtn;
-			this.ClientSize = new System.Drawing.Size(292, 115);
+			this.ClientSize = new System.Drawing.Size(337, 115);
 			this.Controls.AddRange(new System.Windows.Forms.Control[] {
 																		  this.parkingAreaLabel,
 																		  this.parkingAreaTextBox,
