@@ -176,7 +176,8 @@ namespace AxMSChart20Lib
 			}
 			if (max <= 0)
 				max = 1;
-			Rectangle plot = new Rectangle(bounds.Left + 50, bounds.Top + 10, Math.Max(1, bounds.Width - 60), Math.Max(1, bounds.Height - 50));
+			int left = (int)g.MeasureString(max.ToString("0.##"), Font).Width + 6;
+			Rectangle plot = new Rectangle(bounds.Left + left, bounds.Top + 10, Math.Max(1, bounds.Width - left - 10), Math.Max(1, bounds.Height - 20 - 3 * Font.Height));
 			g.DrawRectangle(Pens.Gray, plot);
 			g.DrawString(max.ToString("0.##"), Font, Brushes.Black, bounds.Left + 2, plot.Top);
 			g.DrawString("0", Font, Brushes.Black, bounds.Left + 2, plot.Bottom - Font.Height);

@@ -12,6 +12,11 @@ namespace RTBEx
 	{
 		private Font printFont;
 
+		/// <summary>
+		/// Draws the text in a fixed-pitch face, one line of the box to a line of the page (a line
+		/// too long for the margins goes on over the next lines). It measures and draws in points:
+		/// Mono's printer graphics place text in points whatever the page unit is.
+		/// </summary>
 		public int FormatRange(bool measureOnly, PrintPageEventArgs e, int charFrom, int charTo)
 		{
 			string text = this.Text;
@@ -20,28 +25,36 @@ namespace RTBEx
 			if (charFrom >= charTo)
 				return text.Length;
 			if (printFont == null)
-				printFont = new Font(FontFamily.GenericMonospace, 9f);
-			Rectangle area = e.MarginBounds;
-			float lineHeight = printFont.GetHeight(e.Graphics);
+				printFont = new Font(FontFamily.GenericMonospace, 7.5f);
+			Graphics g = e.Graphics;
+			GraphicsUnit pageUnit = g.PageUnit;
+			g.PageUnit = GraphicsUnit.Point;
+			RectangleF area = new RectangleF(e.MarginBounds.Left * 0.72f, e.MarginBounds.Top * 0.72f,
+				e.MarginBounds.Width * 0.72f, e.MarginBounds.Height * 0.72f);
+			StringFormat format = new StringFormat(StringFormatFlags.NoWrap);
+			float lineHeight = printFont.GetHeight(g);
+			float charWidth = g.MeasureString(new string('0', 10), printFont, int.MaxValue, format).Width / 10;
+			int perLine = Math.Max(1, (int)(area.Width / charWidth) - 1);
 			float y = area.Top;
 			int pos = charFrom;
-			StringFormat format = new StringFormat(StringFormatFlags.NoWrap);
 			while (pos < charTo && y + lineHeight <= area.Bottom)
 			{
 				int end = text.IndexOf('\n', pos, charTo - pos);
+				int lineEnd = end < 0 ? charTo : end;
 				int next = end < 0 ? charTo : end + 1;
-				string line = text.Substring(pos, (end < 0 ? charTo : end) - pos);
-				int fit = line.Length;
-				while (fit > 1 && e.Graphics.MeasureString(line.Substring(0, fit), printFont, int.MaxValue, format).Width > area.Width)
-					fit--;
-				if (fit < line.Length)
-					next = pos + fit;
+				if (lineEnd - pos > perLine)
+				{
+					lineEnd = pos + perLine;
+					next = lineEnd;
+				}
 				if (!measureOnly)
-					e.Graphics.DrawString(line.Substring(0, fit), printFont, Brushes.Black, area.Left, y, format);
+					g.DrawString(text.Substring(pos, lineEnd - pos).TrimEnd('\r'), printFont, Brushes.Black, area.Left, y, format);
 				y += lineHeight;
 				pos = next;
 			}
-			return pos >= charTo ? text.Length : pos;
+			g.PageUnit = pageUnit;
+			// Blank lines left at the end of the text start no page of their own.
+			return pos >= charTo || text.Substring(pos, charTo - pos).Trim().Length == 0 ? text.Length : pos;
 		}
 
 		public void FormatRangeDone()
