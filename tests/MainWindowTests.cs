@@ -16,6 +16,17 @@ namespace PavementAnalysis.Tests
 			Assert.Equal("2", Harness.C<TextBox>(form, "depthSurfaceParkingTextBox").Text);
 			Assert.Equal(4, Harness.C<ComboBox>(form, "curbWidthComboBox").Items.Count);
 			Assert.True(Harness.Field<PavementAnalysisDocument>(form, "PAD").IsSaved);
+			string title = form.Text;
+
+			// The toolbar's first button is File > New Project.
+			Harness.C<TextBox>(form, "projectTextBox").Text = "Old lot";
+			form.Text = "changed";
+			ToolBar toolBar = Harness.C<ToolBar>(form, "mainToolBar");
+			form.GetType().GetMethod("mainToolBar_ButtonClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+				.Invoke(form, new object[] { toolBar, new ToolBarButtonClickEventArgs(toolBar.Buttons[0]) });
+			Assert.Equal("", Harness.C<TextBox>(form, "projectTextBox").Text);
+			Assert.Equal(title, form.Text);
+			Assert.True(Harness.Field<PavementAnalysisDocument>(form, "PAD").IsSaved);
 			form.Dispose();
 		}
 
