@@ -16,7 +16,7 @@ namespace BRALAVEX.PavementAnalysis
 		public About()
 		{
 			InitializeComponent();
-			this.versionLabel.Text = "Version " + Application.ProductVersion;
+			this.versionLabel.Text = "Version " + typeof(About).Assembly.GetName().Version.ToString(2);
 		}
 
 		protected override void Dispose( bool disposing )

@@ -124,7 +124,7 @@ namespace PavementAnalysis.Tests
 			string text = null;
 			Harness.WhenDialogShows(delegate(Form dialog) { text = Harness.C<Label>(dialog, "nameLabel").Text + " " + Harness.C<Label>(dialog, "versionLabel").Text; dialog.DialogResult = DialogResult.OK; });
 			Harness.Field<MenuItem>(form, "aboutMenuItem").PerformClick();
-			Assert.StartsWith("Pavement Analysis Version ", text);
+			Assert.Equal("Pavement Analysis Version 1.0", text);
 			form.Dispose();
 		}
 	}
