@@ -25,6 +25,24 @@ namespace BRALAVEX.PavementAnalysis
 				MessageBoxButtons.OK, MessageBoxIcon.Error);
 		}
 
+		/// <summary>
+		/// Saves a dialog's edits to the working configuration and to the user defaults, then
+		/// closes the dialog with OK; an error is shown and the dialog stays open.
+		/// </summary>
+		public static void SaveAndClose(Form dialog, Action<string> saveTo)
+		{
+			try
+			{
+				saveTo("PAD.pcf");
+				saveTo("sPAD.pcf");
+				dialog.DialogResult = DialogResult.OK;
+			}
+			catch (Exception err)
+			{
+				ShowError(err);
+			}
+		}
+
 		public static void Save(XmlDocument doc, string pcfDoc)
 		{
 			doc.Save(Application.StartupPath + "\\" + pcfDoc);

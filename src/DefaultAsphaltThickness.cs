@@ -328,16 +328,7 @@ namespace BRALAVEX.PavementAnalysis
 
 		private void OkBtn_Click(object sender, System.EventArgs e)
 		{
-			try
-			{
-				SaveTo("PAD.pcf");
-				SaveTo("sPAD.pcf");
-				this.DialogResult = DialogResult.OK;
-			}
-			catch (Exception err)
-			{
-				ConfigurationFile.ShowError(err);
-			}
+			ConfigurationFile.SaveAndClose(this, SaveTo);
 		}
 	}
 }

@@ -93,20 +93,14 @@ namespace BRALAVEX.PavementAnalysis
 
 		private void OkBtn_Click(object sender, System.EventArgs e)
 		{
-			try
-			{
-				foreach (string pcfDoc in new string[] { "sPAD.pcf", "PAD.pcf" })
-				{
-					XmlDocument doc = ConfigurationFile.Load(pcfDoc);
-					ConfigurationFile.WriteItems(doc, "/PavementAnalysis/CurbWidths", curbWidthGrid);
-					ConfigurationFile.Save(doc, pcfDoc);
-				}
-				this.DialogResult = DialogResult.OK;
-			}
-			catch (Exception err)
-			{
-				ConfigurationFile.ShowError(err);
-			}
+			ConfigurationFile.SaveAndClose(this, SaveTo);
+		}
+
+		private void SaveTo(string pcfDoc)
+		{
+			XmlDocument doc = ConfigurationFile.Load(pcfDoc);
+			ConfigurationFile.WriteItems(doc, "/PavementAnalysis/CurbWidths", curbWidthGrid);
+			ConfigurationFile.Save(doc, pcfDoc);
 		}
 	}
 }
