@@ -431,6 +431,7 @@ namespace BRALAVEX.PavementAnalysis
 		public mainForm()
 		{
 			InitializeComponent();
+			this.ApplyAutoScaling();
 			this.origFormTitle = this.Text;
 			this.costsRatesObj = new DefaultCostsRates();
 			this.newMenuItem_Click(this, System.EventArgs.Empty);

@@ -79,8 +79,17 @@ namespace PavementAnalysis.Tests
 			ErrorProvider errors = Harness.Field<ErrorProvider>(form, "mainErrorProvider");
 			Assert.Equal("", errors.GetError(Harness.C<TextBox>(form, "equivalentCarThicknessTextBox")));
 			Harness.C<TextBox>(form, "specsCarStoneInchesTextBox").Text = "2";
-			Assert.Equal("3.68", Harness.C<TextBox>(form, "equivalentCarThicknessTextBox").Text);
-			Assert.NotEqual("", errors.GetError(Harness.C<TextBox>(form, "equivalentCarThicknessTextBox")));
+			TextBox thin = Harness.C<TextBox>(form, "equivalentCarThicknessTextBox");
+			Assert.Equal("3.68", thin.Text);
+			Assert.NotEqual("", errors.GetError(thin));
+			// The error provider's icon is drawn beside the box, inside its group box.
+			Application.DoEvents();
+			Control icon = null;
+			foreach (Control c in thin.Parent.Controls)
+				if (c.GetType().Name == "ErrorWindow" && c.Top < thin.Bottom && c.Bottom > thin.Top)
+					icon = c;
+			Assert.True(thin.Parent.ClientRectangle.Contains(icon.Bounds), icon.Bounds + " in " + thin.Parent.ClientRectangle);
+			Assert.InRange(icon.Left - thin.Right, 0, 8);
 			form.Dispose();
 		}
 
