@@ -22,10 +22,6 @@ namespace BRALAVEX.PavementAnalysis
 		private System.Windows.Forms.TextBox asphaltCostsCrushedStoneHaulTextBox;
 		private System.Windows.Forms.Label asphaltCostsCrushedStonePlaceAndCompactLabel;
 		private System.Windows.Forms.TextBox asphaltCostsCrushedStonePlaceAndCompactTextBox;
-		private System.Windows.Forms.Label asphaltCostsCrushedStoneTotalLabel;
-		private System.Windows.Forms.TextBox asphaltCostsCrushedStoneTotalTextBox;
-		private System.Windows.Forms.Label asphaltCostsAggregateBaseSqYdInLabel;
-		private System.Windows.Forms.TextBox asphaltCostsAggregateBaseSqYdInTextBox;
 		private System.Windows.Forms.Label asphaltCostsStabilizedSoilSqYdInLabel;
 		private System.Windows.Forms.TextBox asphaltCostsStabilizedSoilSqYdInTextBox;
 		private System.Windows.Forms.Label asphaltCostsConcreteCurbLabel;
@@ -34,31 +30,19 @@ namespace BRALAVEX.PavementAnalysis
 		private System.Windows.Forms.TextBox asphaltCostsAsphaltMaintenanceTextBox;
 		private System.Windows.Forms.Label asphaltCostsSealCoatLabel;
 		private System.Windows.Forms.TextBox asphaltCostsSealCoatTextBox;
-		private System.Windows.Forms.Label asphaltCostsNumberCarParkingStallsLabel;
-		private System.Windows.Forms.TextBox asphaltCostsNumberCarParkingStallsTextBox;
 		private System.Windows.Forms.Label asphaltCostsAdditionalStrippingLabel;
 		private System.Windows.Forms.TextBox asphaltCostsAdditionalStrippingTextBox;
 		private System.Windows.Forms.Label asphaltCostsCostPerFtStrippingLabel;
 		private System.Windows.Forms.TextBox asphaltCostsCostPerFtStrippingTextBox;
-		private System.Windows.Forms.Label asphaltCostsCostRestrippingOnceLabel;
-		private System.Windows.Forms.TextBox asphaltCostsCostRestrippingOnceTextBox;
 		private System.Windows.Forms.Label asphaltCostsOverlayLabel;
 		private System.Windows.Forms.TextBox asphaltCostsOverlayTextBox;
 		private System.Windows.Forms.Label asphaltCostsExcavationCostPerCubicYdLabel;
 		private System.Windows.Forms.TextBox asphaltCostsExcavationCostPerCubicYdTextBox;
-		private System.Windows.Forms.Label asphaltCostsAddExcavationCostFullDepthLabel;
-		private System.Windows.Forms.TextBox asphaltCostsAddExcavationCostFullDepthTextBox;
-		private System.Windows.Forms.Label asphaltCostsAddExcavationCostExistingLabel;
-		private System.Windows.Forms.TextBox asphaltCostsAddExcavationCostExistingTextBox;
 		private System.Windows.Forms.Label asphaltCostsCostOneLightingStandardLabel;
 		private System.Windows.Forms.TextBox asphaltCostsCostOneLightingStandardTextBox;
-		private System.Windows.Forms.Label asphaltCostsAdditionalLightingCostsLabel;
-		private System.Windows.Forms.TextBox asphaltCostsAdditionalLightingCostsTextBox;
 		private System.Windows.Forms.GroupBox concreteCostsGroupBox;
 		private System.Windows.Forms.Label concreteCostsConcretePerCubicYardLabel;
 		private System.Windows.Forms.TextBox concreteCostsConcretePerCubicYardTextBox;
-		private System.Windows.Forms.Label concreteCostsConcretePerSQYardInchLabel;
-		private System.Windows.Forms.TextBox concreteCostsConcretePerSQYardInchTextBox;
 		private System.Windows.Forms.Label concreteCostsPlaceFinishCureCutSealJointsLabel;
 		private System.Windows.Forms.TextBox concreteCostsPlaceFinishCureCutSealJointsTextBox;
 		private System.Windows.Forms.Label concreteCostsIntegralCurbLabel;
@@ -67,8 +51,6 @@ namespace BRALAVEX.PavementAnalysis
 		private System.Windows.Forms.TextBox concreteCostsConcreteMaintenanceTextBox;
 		private System.Windows.Forms.Label concreteCostsCleanAndResealJointsLabel;
 		private System.Windows.Forms.TextBox concreteCostsCleanAndResealJointsTextBox;
-		private System.Windows.Forms.Label concreteCostsLinealFeetPerSqYardLabel;
-		private System.Windows.Forms.TextBox concreteCostsLinealFeetPerSqYardTextBox;
 		private System.Windows.Forms.GroupBox financialRatesGroupBox;
 		private System.Windows.Forms.Label financialRatesAnnualInterestRateLabel;
 		private System.Windows.Forms.TextBox financialRatesAnnualInterestRateTextBox;
@@ -94,29 +76,20 @@ namespace BRALAVEX.PavementAnalysis
 				"/PavementAnalysis/CostAndRates/AsphaltCosts/CrushedStoneBasePerTon/Aggregate",
 				"/PavementAnalysis/CostAndRates/AsphaltCosts/CrushedStoneBasePerTon/Haul",
 				"/PavementAnalysis/CostAndRates/AsphaltCosts/CrushedStoneBasePerTon/PlaceAndCompact",
-				"/PavementAnalysis/CostAndRates/AsphaltCosts/CrushedStoneBasePerTon/Total",
-				"/PavementAnalysis/CostAndRates/AsphaltCosts/AggregateBaseSqYdIn",
 				"/PavementAnalysis/CostAndRates/AsphaltCosts/StabilizedSoilSqYdIn",
 				"/PavementAnalysis/CostAndRates/AsphaltCosts/ConcreteCurb",
 				"/PavementAnalysis/CostAndRates/AsphaltCosts/AsphaltMaintenance",
 				"/PavementAnalysis/CostAndRates/AsphaltCosts/SealCoat",
-				"/PavementAnalysis/CostAndRates/AsphaltCosts/NumberCarParkingStalls",
 				"/PavementAnalysis/CostAndRates/AsphaltCosts/AdditionalStripping",
 				"/PavementAnalysis/CostAndRates/AsphaltCosts/CostPerFtStripping",
-				"/PavementAnalysis/CostAndRates/AsphaltCosts/CostRestrippingOnce",
 				"/PavementAnalysis/CostAndRates/AsphaltCosts/Overlay",
 				"/PavementAnalysis/CostAndRates/AsphaltCosts/ExcavationCostPerCubicYd",
-				"/PavementAnalysis/CostAndRates/AsphaltCosts/AddExcavationCostFullDepth",
-				"/PavementAnalysis/CostAndRates/AsphaltCosts/AddExcavationCostExisting",
 				"/PavementAnalysis/CostAndRates/AsphaltCosts/CostOneLightingStandard",
-				"/PavementAnalysis/CostAndRates/AsphaltCosts/AdditionalLightingCosts",
 				"/PavementAnalysis/CostAndRates/ConcreteCosts/ConcretePerCubicYard",
-				"/PavementAnalysis/CostAndRates/ConcreteCosts/ConcretePerSQYardInch",
 				"/PavementAnalysis/CostAndRates/ConcreteCosts/PlaceFinishCureCutSealJoints",
 				"/PavementAnalysis/CostAndRates/ConcreteCosts/IntegralCurb",
 				"/PavementAnalysis/CostAndRates/ConcreteCosts/ConcreteMaintenance",
 				"/PavementAnalysis/CostAndRates/ConcreteCosts/CleanAndResealJoints",
-				"/PavementAnalysis/CostAndRates/ConcreteCosts/LinealFeetPerSqYard",
 				"/PavementAnalysis/CostAndRates/FinancialRates/AnnualInterestRate",
 				"/PavementAnalysis/CostAndRates/FinancialRates/AnnualInflationRate",
 				"/PavementAnalysis/CostAndRates/FinancialRates/ProjectServiceLife" };
@@ -130,29 +103,20 @@ namespace BRALAVEX.PavementAnalysis
 				asphaltCostsCrushedStoneAggregateTextBox,
 				asphaltCostsCrushedStoneHaulTextBox,
 				asphaltCostsCrushedStonePlaceAndCompactTextBox,
-				asphaltCostsCrushedStoneTotalTextBox,
-				asphaltCostsAggregateBaseSqYdInTextBox,
 				asphaltCostsStabilizedSoilSqYdInTextBox,
 				asphaltCostsConcreteCurbTextBox,
 				asphaltCostsAsphaltMaintenanceTextBox,
 				asphaltCostsSealCoatTextBox,
-				asphaltCostsNumberCarParkingStallsTextBox,
 				asphaltCostsAdditionalStrippingTextBox,
 				asphaltCostsCostPerFtStrippingTextBox,
-				asphaltCostsCostRestrippingOnceTextBox,
 				asphaltCostsOverlayTextBox,
 				asphaltCostsExcavationCostPerCubicYdTextBox,
-				asphaltCostsAddExcavationCostFullDepthTextBox,
-				asphaltCostsAddExcavationCostExistingTextBox,
 				asphaltCostsCostOneLightingStandardTextBox,
-				asphaltCostsAdditionalLightingCostsTextBox,
 				concreteCostsConcretePerCubicYardTextBox,
-				concreteCostsConcretePerSQYardInchTextBox,
 				concreteCostsPlaceFinishCureCutSealJointsTextBox,
 				concreteCostsIntegralCurbTextBox,
 				concreteCostsConcreteMaintenanceTextBox,
 				concreteCostsCleanAndResealJointsTextBox,
-				concreteCostsLinealFeetPerSqYardTextBox,
 				financialRatesAnnualInterestRateTextBox,
 				financialRatesAnnualInflationRateTextBox,
 				financialRatesProjectServiceLifeTextBox };
@@ -198,10 +162,6 @@ namespace BRALAVEX.PavementAnalysis
 			this.asphaltCostsCrushedStoneHaulTextBox = new System.Windows.Forms.TextBox();
 			this.asphaltCostsCrushedStonePlaceAndCompactLabel = new System.Windows.Forms.Label();
 			this.asphaltCostsCrushedStonePlaceAndCompactTextBox = new System.Windows.Forms.TextBox();
-			this.asphaltCostsCrushedStoneTotalLabel = new System.Windows.Forms.Label();
-			this.asphaltCostsCrushedStoneTotalTextBox = new System.Windows.Forms.TextBox();
-			this.asphaltCostsAggregateBaseSqYdInLabel = new System.Windows.Forms.Label();
-			this.asphaltCostsAggregateBaseSqYdInTextBox = new System.Windows.Forms.TextBox();
 			this.asphaltCostsStabilizedSoilSqYdInLabel = new System.Windows.Forms.Label();
 			this.asphaltCostsStabilizedSoilSqYdInTextBox = new System.Windows.Forms.TextBox();
 			this.asphaltCostsConcreteCurbLabel = new System.Windows.Forms.Label();
@@ -210,31 +170,19 @@ namespace BRALAVEX.PavementAnalysis
 			this.asphaltCostsAsphaltMaintenanceTextBox = new System.Windows.Forms.TextBox();
 			this.asphaltCostsSealCoatLabel = new System.Windows.Forms.Label();
 			this.asphaltCostsSealCoatTextBox = new System.Windows.Forms.TextBox();
-			this.asphaltCostsNumberCarParkingStallsLabel = new System.Windows.Forms.Label();
-			this.asphaltCostsNumberCarParkingStallsTextBox = new System.Windows.Forms.TextBox();
 			this.asphaltCostsAdditionalStrippingLabel = new System.Windows.Forms.Label();
 			this.asphaltCostsAdditionalStrippingTextBox = new System.Windows.Forms.TextBox();
 			this.asphaltCostsCostPerFtStrippingLabel = new System.Windows.Forms.Label();
 			this.asphaltCostsCostPerFtStrippingTextBox = new System.Windows.Forms.TextBox();
-			this.asphaltCostsCostRestrippingOnceLabel = new System.Windows.Forms.Label();
-			this.asphaltCostsCostRestrippingOnceTextBox = new System.Windows.Forms.TextBox();
 			this.asphaltCostsOverlayLabel = new System.Windows.Forms.Label();
 			this.asphaltCostsOverlayTextBox = new System.Windows.Forms.TextBox();
 			this.asphaltCostsExcavationCostPerCubicYdLabel = new System.Windows.Forms.Label();
 			this.asphaltCostsExcavationCostPerCubicYdTextBox = new System.Windows.Forms.TextBox();
-			this.asphaltCostsAddExcavationCostFullDepthLabel = new System.Windows.Forms.Label();
-			this.asphaltCostsAddExcavationCostFullDepthTextBox = new System.Windows.Forms.TextBox();
-			this.asphaltCostsAddExcavationCostExistingLabel = new System.Windows.Forms.Label();
-			this.asphaltCostsAddExcavationCostExistingTextBox = new System.Windows.Forms.TextBox();
 			this.asphaltCostsCostOneLightingStandardLabel = new System.Windows.Forms.Label();
 			this.asphaltCostsCostOneLightingStandardTextBox = new System.Windows.Forms.TextBox();
-			this.asphaltCostsAdditionalLightingCostsLabel = new System.Windows.Forms.Label();
-			this.asphaltCostsAdditionalLightingCostsTextBox = new System.Windows.Forms.TextBox();
 			this.concreteCostsGroupBox = new System.Windows.Forms.GroupBox();
 			this.concreteCostsConcretePerCubicYardLabel = new System.Windows.Forms.Label();
 			this.concreteCostsConcretePerCubicYardTextBox = new System.Windows.Forms.TextBox();
-			this.concreteCostsConcretePerSQYardInchLabel = new System.Windows.Forms.Label();
-			this.concreteCostsConcretePerSQYardInchTextBox = new System.Windows.Forms.TextBox();
 			this.concreteCostsPlaceFinishCureCutSealJointsLabel = new System.Windows.Forms.Label();
 			this.concreteCostsPlaceFinishCureCutSealJointsTextBox = new System.Windows.Forms.TextBox();
 			this.concreteCostsIntegralCurbLabel = new System.Windows.Forms.Label();
@@ -243,8 +191,6 @@ namespace BRALAVEX.PavementAnalysis
 			this.concreteCostsConcreteMaintenanceTextBox = new System.Windows.Forms.TextBox();
 			this.concreteCostsCleanAndResealJointsLabel = new System.Windows.Forms.Label();
 			this.concreteCostsCleanAndResealJointsTextBox = new System.Windows.Forms.TextBox();
-			this.concreteCostsLinealFeetPerSqYardLabel = new System.Windows.Forms.Label();
-			this.concreteCostsLinealFeetPerSqYardTextBox = new System.Windows.Forms.TextBox();
 			this.financialRatesGroupBox = new System.Windows.Forms.GroupBox();
 			this.financialRatesAnnualInterestRateLabel = new System.Windows.Forms.Label();
 			this.financialRatesAnnualInterestRateTextBox = new System.Windows.Forms.TextBox();
@@ -269,10 +215,6 @@ namespace BRALAVEX.PavementAnalysis
 																		  this.asphaltCostsCrushedStoneHaulTextBox,
 																		  this.asphaltCostsCrushedStonePlaceAndCompactLabel,
 																		  this.asphaltCostsCrushedStonePlaceAndCompactTextBox,
-																		  this.asphaltCostsCrushedStoneTotalLabel,
-																		  this.asphaltCostsCrushedStoneTotalTextBox,
-																		  this.asphaltCostsAggregateBaseSqYdInLabel,
-																		  this.asphaltCostsAggregateBaseSqYdInTextBox,
 																		  this.asphaltCostsStabilizedSoilSqYdInLabel,
 																		  this.asphaltCostsStabilizedSoilSqYdInTextBox,
 																		  this.asphaltCostsConcreteCurbLabel,
@@ -281,29 +223,19 @@ namespace BRALAVEX.PavementAnalysis
 																		  this.asphaltCostsAsphaltMaintenanceTextBox,
 																		  this.asphaltCostsSealCoatLabel,
 																		  this.asphaltCostsSealCoatTextBox,
-																		  this.asphaltCostsNumberCarParkingStallsLabel,
-																		  this.asphaltCostsNumberCarParkingStallsTextBox,
 																		  this.asphaltCostsAdditionalStrippingLabel,
 																		  this.asphaltCostsAdditionalStrippingTextBox,
 																		  this.asphaltCostsCostPerFtStrippingLabel,
 																		  this.asphaltCostsCostPerFtStrippingTextBox,
-																		  this.asphaltCostsCostRestrippingOnceLabel,
-																		  this.asphaltCostsCostRestrippingOnceTextBox,
 																		  this.asphaltCostsOverlayLabel,
 																		  this.asphaltCostsOverlayTextBox,
 																		  this.asphaltCostsExcavationCostPerCubicYdLabel,
 																		  this.asphaltCostsExcavationCostPerCubicYdTextBox,
-																		  this.asphaltCostsAddExcavationCostFullDepthLabel,
-																		  this.asphaltCostsAddExcavationCostFullDepthTextBox,
-																		  this.asphaltCostsAddExcavationCostExistingLabel,
-																		  this.asphaltCostsAddExcavationCostExistingTextBox,
 																		  this.asphaltCostsCostOneLightingStandardLabel,
-																		  this.asphaltCostsCostOneLightingStandardTextBox,
-																		  this.asphaltCostsAdditionalLightingCostsLabel,
-																		  this.asphaltCostsAdditionalLightingCostsTextBox});
+																		  this.asphaltCostsCostOneLightingStandardTextBox});
 			this.asphaltCostsGroupBox.Location = new System.Drawing.Point(8, 8);
 			this.asphaltCostsGroupBox.Name = "asphaltCostsGroupBox";
-			this.asphaltCostsGroupBox.Size = new System.Drawing.Size(328, 532);
+			this.asphaltCostsGroupBox.Size = new System.Drawing.Size(328, 364);
 			this.asphaltCostsGroupBox.TabIndex = 0;
 			this.asphaltCostsGroupBox.TabStop = false;
 			this.asphaltCostsGroupBox.Text = "Asphalt Costs";
@@ -383,253 +315,146 @@ namespace BRALAVEX.PavementAnalysis
 			this.asphaltCostsCrushedStonePlaceAndCompactTextBox.TabIndex = 4;
 			this.asphaltCostsCrushedStonePlaceAndCompactTextBox.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			// 
-			// asphaltCostsCrushedStoneTotalLabel
-			// 
-			this.asphaltCostsCrushedStoneTotalLabel.Location = new System.Drawing.Point(8, 143);
-			this.asphaltCostsCrushedStoneTotalLabel.Name = "asphaltCostsCrushedStoneTotalLabel";
-			this.asphaltCostsCrushedStoneTotalLabel.Size = new System.Drawing.Size(240, 20);
-			this.asphaltCostsCrushedStoneTotalLabel.Text = "Crushed stone base: total, per ton";
-			// 
-			// asphaltCostsCrushedStoneTotalTextBox
-			// 
-			this.asphaltCostsCrushedStoneTotalTextBox.Location = new System.Drawing.Point(250, 140);
-			this.asphaltCostsCrushedStoneTotalTextBox.Name = "asphaltCostsCrushedStoneTotalTextBox";
-			this.asphaltCostsCrushedStoneTotalTextBox.Size = new System.Drawing.Size(70, 20);
-			this.asphaltCostsCrushedStoneTotalTextBox.TabIndex = 5;
-			this.asphaltCostsCrushedStoneTotalTextBox.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-			// 
-			// asphaltCostsAggregateBaseSqYdInLabel
-			// 
-			this.asphaltCostsAggregateBaseSqYdInLabel.Location = new System.Drawing.Point(8, 167);
-			this.asphaltCostsAggregateBaseSqYdInLabel.Name = "asphaltCostsAggregateBaseSqYdInLabel";
-			this.asphaltCostsAggregateBaseSqYdInLabel.Size = new System.Drawing.Size(240, 20);
-			this.asphaltCostsAggregateBaseSqYdInLabel.Text = "Aggregate base, per sq. yd.-in.";
-			// 
-			// asphaltCostsAggregateBaseSqYdInTextBox
-			// 
-			this.asphaltCostsAggregateBaseSqYdInTextBox.Location = new System.Drawing.Point(250, 164);
-			this.asphaltCostsAggregateBaseSqYdInTextBox.Name = "asphaltCostsAggregateBaseSqYdInTextBox";
-			this.asphaltCostsAggregateBaseSqYdInTextBox.Size = new System.Drawing.Size(70, 20);
-			this.asphaltCostsAggregateBaseSqYdInTextBox.TabIndex = 6;
-			this.asphaltCostsAggregateBaseSqYdInTextBox.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-			// 
 			// asphaltCostsStabilizedSoilSqYdInLabel
 			// 
-			this.asphaltCostsStabilizedSoilSqYdInLabel.Location = new System.Drawing.Point(8, 191);
+			this.asphaltCostsStabilizedSoilSqYdInLabel.Location = new System.Drawing.Point(8, 143);
 			this.asphaltCostsStabilizedSoilSqYdInLabel.Name = "asphaltCostsStabilizedSoilSqYdInLabel";
 			this.asphaltCostsStabilizedSoilSqYdInLabel.Size = new System.Drawing.Size(240, 20);
 			this.asphaltCostsStabilizedSoilSqYdInLabel.Text = "Stabilized soil, per sq. yd.-in.";
 			// 
 			// asphaltCostsStabilizedSoilSqYdInTextBox
 			// 
-			this.asphaltCostsStabilizedSoilSqYdInTextBox.Location = new System.Drawing.Point(250, 188);
+			this.asphaltCostsStabilizedSoilSqYdInTextBox.Location = new System.Drawing.Point(250, 140);
 			this.asphaltCostsStabilizedSoilSqYdInTextBox.Name = "asphaltCostsStabilizedSoilSqYdInTextBox";
 			this.asphaltCostsStabilizedSoilSqYdInTextBox.Size = new System.Drawing.Size(70, 20);
-			this.asphaltCostsStabilizedSoilSqYdInTextBox.TabIndex = 7;
+			this.asphaltCostsStabilizedSoilSqYdInTextBox.TabIndex = 5;
 			this.asphaltCostsStabilizedSoilSqYdInTextBox.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			// 
 			// asphaltCostsConcreteCurbLabel
 			// 
-			this.asphaltCostsConcreteCurbLabel.Location = new System.Drawing.Point(8, 215);
+			this.asphaltCostsConcreteCurbLabel.Location = new System.Drawing.Point(8, 167);
 			this.asphaltCostsConcreteCurbLabel.Name = "asphaltCostsConcreteCurbLabel";
 			this.asphaltCostsConcreteCurbLabel.Size = new System.Drawing.Size(240, 20);
 			this.asphaltCostsConcreteCurbLabel.Text = "Concrete curb, per lineal ft.";
 			// 
 			// asphaltCostsConcreteCurbTextBox
 			// 
-			this.asphaltCostsConcreteCurbTextBox.Location = new System.Drawing.Point(250, 212);
+			this.asphaltCostsConcreteCurbTextBox.Location = new System.Drawing.Point(250, 164);
 			this.asphaltCostsConcreteCurbTextBox.Name = "asphaltCostsConcreteCurbTextBox";
 			this.asphaltCostsConcreteCurbTextBox.Size = new System.Drawing.Size(70, 20);
-			this.asphaltCostsConcreteCurbTextBox.TabIndex = 8;
+			this.asphaltCostsConcreteCurbTextBox.TabIndex = 6;
 			this.asphaltCostsConcreteCurbTextBox.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			// 
 			// asphaltCostsAsphaltMaintenanceLabel
 			// 
-			this.asphaltCostsAsphaltMaintenanceLabel.Location = new System.Drawing.Point(8, 239);
+			this.asphaltCostsAsphaltMaintenanceLabel.Location = new System.Drawing.Point(8, 191);
 			this.asphaltCostsAsphaltMaintenanceLabel.Name = "asphaltCostsAsphaltMaintenanceLabel";
 			this.asphaltCostsAsphaltMaintenanceLabel.Size = new System.Drawing.Size(240, 20);
 			this.asphaltCostsAsphaltMaintenanceLabel.Text = "Annual maintenance, per sq. yd.";
 			// 
 			// asphaltCostsAsphaltMaintenanceTextBox
 			// 
-			this.asphaltCostsAsphaltMaintenanceTextBox.Location = new System.Drawing.Point(250, 236);
+			this.asphaltCostsAsphaltMaintenanceTextBox.Location = new System.Drawing.Point(250, 188);
 			this.asphaltCostsAsphaltMaintenanceTextBox.Name = "asphaltCostsAsphaltMaintenanceTextBox";
 			this.asphaltCostsAsphaltMaintenanceTextBox.Size = new System.Drawing.Size(70, 20);
-			this.asphaltCostsAsphaltMaintenanceTextBox.TabIndex = 9;
+			this.asphaltCostsAsphaltMaintenanceTextBox.TabIndex = 7;
 			this.asphaltCostsAsphaltMaintenanceTextBox.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			// 
 			// asphaltCostsSealCoatLabel
 			// 
-			this.asphaltCostsSealCoatLabel.Location = new System.Drawing.Point(8, 263);
+			this.asphaltCostsSealCoatLabel.Location = new System.Drawing.Point(8, 215);
 			this.asphaltCostsSealCoatLabel.Name = "asphaltCostsSealCoatLabel";
 			this.asphaltCostsSealCoatLabel.Size = new System.Drawing.Size(240, 20);
 			this.asphaltCostsSealCoatLabel.Text = "Seal coat, per sq. yd.";
 			// 
 			// asphaltCostsSealCoatTextBox
 			// 
-			this.asphaltCostsSealCoatTextBox.Location = new System.Drawing.Point(250, 260);
+			this.asphaltCostsSealCoatTextBox.Location = new System.Drawing.Point(250, 212);
 			this.asphaltCostsSealCoatTextBox.Name = "asphaltCostsSealCoatTextBox";
 			this.asphaltCostsSealCoatTextBox.Size = new System.Drawing.Size(70, 20);
-			this.asphaltCostsSealCoatTextBox.TabIndex = 10;
+			this.asphaltCostsSealCoatTextBox.TabIndex = 8;
 			this.asphaltCostsSealCoatTextBox.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-			// 
-			// asphaltCostsNumberCarParkingStallsLabel
-			// 
-			this.asphaltCostsNumberCarParkingStallsLabel.Location = new System.Drawing.Point(8, 287);
-			this.asphaltCostsNumberCarParkingStallsLabel.Name = "asphaltCostsNumberCarParkingStallsLabel";
-			this.asphaltCostsNumberCarParkingStallsLabel.Size = new System.Drawing.Size(240, 20);
-			this.asphaltCostsNumberCarParkingStallsLabel.Text = "Number of car parking stalls";
-			// 
-			// asphaltCostsNumberCarParkingStallsTextBox
-			// 
-			this.asphaltCostsNumberCarParkingStallsTextBox.Location = new System.Drawing.Point(250, 284);
-			this.asphaltCostsNumberCarParkingStallsTextBox.Name = "asphaltCostsNumberCarParkingStallsTextBox";
-			this.asphaltCostsNumberCarParkingStallsTextBox.Size = new System.Drawing.Size(70, 20);
-			this.asphaltCostsNumberCarParkingStallsTextBox.TabIndex = 11;
-			this.asphaltCostsNumberCarParkingStallsTextBox.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			// 
 			// asphaltCostsAdditionalStrippingLabel
 			// 
-			this.asphaltCostsAdditionalStrippingLabel.Location = new System.Drawing.Point(8, 311);
+			this.asphaltCostsAdditionalStrippingLabel.Location = new System.Drawing.Point(8, 239);
 			this.asphaltCostsAdditionalStrippingLabel.Name = "asphaltCostsAdditionalStrippingLabel";
 			this.asphaltCostsAdditionalStrippingLabel.Size = new System.Drawing.Size(240, 20);
 			this.asphaltCostsAdditionalStrippingLabel.Text = "Additional striping, lineal ft.";
 			// 
 			// asphaltCostsAdditionalStrippingTextBox
 			// 
-			this.asphaltCostsAdditionalStrippingTextBox.Location = new System.Drawing.Point(250, 308);
+			this.asphaltCostsAdditionalStrippingTextBox.Location = new System.Drawing.Point(250, 236);
 			this.asphaltCostsAdditionalStrippingTextBox.Name = "asphaltCostsAdditionalStrippingTextBox";
 			this.asphaltCostsAdditionalStrippingTextBox.Size = new System.Drawing.Size(70, 20);
-			this.asphaltCostsAdditionalStrippingTextBox.TabIndex = 12;
+			this.asphaltCostsAdditionalStrippingTextBox.TabIndex = 9;
 			this.asphaltCostsAdditionalStrippingTextBox.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			// 
 			// asphaltCostsCostPerFtStrippingLabel
 			// 
-			this.asphaltCostsCostPerFtStrippingLabel.Location = new System.Drawing.Point(8, 335);
+			this.asphaltCostsCostPerFtStrippingLabel.Location = new System.Drawing.Point(8, 263);
 			this.asphaltCostsCostPerFtStrippingLabel.Name = "asphaltCostsCostPerFtStrippingLabel";
 			this.asphaltCostsCostPerFtStrippingLabel.Size = new System.Drawing.Size(240, 20);
 			this.asphaltCostsCostPerFtStrippingLabel.Text = "Cost per ft., striping";
 			// 
 			// asphaltCostsCostPerFtStrippingTextBox
 			// 
-			this.asphaltCostsCostPerFtStrippingTextBox.Location = new System.Drawing.Point(250, 332);
+			this.asphaltCostsCostPerFtStrippingTextBox.Location = new System.Drawing.Point(250, 260);
 			this.asphaltCostsCostPerFtStrippingTextBox.Name = "asphaltCostsCostPerFtStrippingTextBox";
 			this.asphaltCostsCostPerFtStrippingTextBox.Size = new System.Drawing.Size(70, 20);
-			this.asphaltCostsCostPerFtStrippingTextBox.TabIndex = 13;
+			this.asphaltCostsCostPerFtStrippingTextBox.TabIndex = 10;
 			this.asphaltCostsCostPerFtStrippingTextBox.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-			// 
-			// asphaltCostsCostRestrippingOnceLabel
-			// 
-			this.asphaltCostsCostRestrippingOnceLabel.Location = new System.Drawing.Point(8, 359);
-			this.asphaltCostsCostRestrippingOnceLabel.Name = "asphaltCostsCostRestrippingOnceLabel";
-			this.asphaltCostsCostRestrippingOnceLabel.Size = new System.Drawing.Size(240, 20);
-			this.asphaltCostsCostRestrippingOnceLabel.Text = "Cost of restriping once";
-			// 
-			// asphaltCostsCostRestrippingOnceTextBox
-			// 
-			this.asphaltCostsCostRestrippingOnceTextBox.Location = new System.Drawing.Point(250, 356);
-			this.asphaltCostsCostRestrippingOnceTextBox.Name = "asphaltCostsCostRestrippingOnceTextBox";
-			this.asphaltCostsCostRestrippingOnceTextBox.Size = new System.Drawing.Size(70, 20);
-			this.asphaltCostsCostRestrippingOnceTextBox.TabIndex = 14;
-			this.asphaltCostsCostRestrippingOnceTextBox.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			// 
 			// asphaltCostsOverlayLabel
 			// 
-			this.asphaltCostsOverlayLabel.Location = new System.Drawing.Point(8, 383);
+			this.asphaltCostsOverlayLabel.Location = new System.Drawing.Point(8, 287);
 			this.asphaltCostsOverlayLabel.Name = "asphaltCostsOverlayLabel";
 			this.asphaltCostsOverlayLabel.Size = new System.Drawing.Size(240, 20);
 			this.asphaltCostsOverlayLabel.Text = "Overlay, per sq. yd.";
 			// 
 			// asphaltCostsOverlayTextBox
 			// 
-			this.asphaltCostsOverlayTextBox.Location = new System.Drawing.Point(250, 380);
+			this.asphaltCostsOverlayTextBox.Location = new System.Drawing.Point(250, 284);
 			this.asphaltCostsOverlayTextBox.Name = "asphaltCostsOverlayTextBox";
 			this.asphaltCostsOverlayTextBox.Size = new System.Drawing.Size(70, 20);
-			this.asphaltCostsOverlayTextBox.TabIndex = 15;
+			this.asphaltCostsOverlayTextBox.TabIndex = 11;
 			this.asphaltCostsOverlayTextBox.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			// 
 			// asphaltCostsExcavationCostPerCubicYdLabel
 			// 
-			this.asphaltCostsExcavationCostPerCubicYdLabel.Location = new System.Drawing.Point(8, 407);
+			this.asphaltCostsExcavationCostPerCubicYdLabel.Location = new System.Drawing.Point(8, 311);
 			this.asphaltCostsExcavationCostPerCubicYdLabel.Name = "asphaltCostsExcavationCostPerCubicYdLabel";
 			this.asphaltCostsExcavationCostPerCubicYdLabel.Size = new System.Drawing.Size(240, 20);
 			this.asphaltCostsExcavationCostPerCubicYdLabel.Text = "Excavation, per cubic yd.";
 			// 
 			// asphaltCostsExcavationCostPerCubicYdTextBox
 			// 
-			this.asphaltCostsExcavationCostPerCubicYdTextBox.Location = new System.Drawing.Point(250, 404);
+			this.asphaltCostsExcavationCostPerCubicYdTextBox.Location = new System.Drawing.Point(250, 308);
 			this.asphaltCostsExcavationCostPerCubicYdTextBox.Name = "asphaltCostsExcavationCostPerCubicYdTextBox";
 			this.asphaltCostsExcavationCostPerCubicYdTextBox.Size = new System.Drawing.Size(70, 20);
-			this.asphaltCostsExcavationCostPerCubicYdTextBox.TabIndex = 16;
+			this.asphaltCostsExcavationCostPerCubicYdTextBox.TabIndex = 12;
 			this.asphaltCostsExcavationCostPerCubicYdTextBox.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-			// 
-			// asphaltCostsAddExcavationCostFullDepthLabel
-			// 
-			this.asphaltCostsAddExcavationCostFullDepthLabel.Location = new System.Drawing.Point(8, 431);
-			this.asphaltCostsAddExcavationCostFullDepthLabel.Name = "asphaltCostsAddExcavationCostFullDepthLabel";
-			this.asphaltCostsAddExcavationCostFullDepthLabel.Size = new System.Drawing.Size(240, 20);
-			this.asphaltCostsAddExcavationCostFullDepthLabel.Text = "Additional excavation, full depth";
-			// 
-			// asphaltCostsAddExcavationCostFullDepthTextBox
-			// 
-			this.asphaltCostsAddExcavationCostFullDepthTextBox.Location = new System.Drawing.Point(250, 428);
-			this.asphaltCostsAddExcavationCostFullDepthTextBox.Name = "asphaltCostsAddExcavationCostFullDepthTextBox";
-			this.asphaltCostsAddExcavationCostFullDepthTextBox.Size = new System.Drawing.Size(70, 20);
-			this.asphaltCostsAddExcavationCostFullDepthTextBox.TabIndex = 17;
-			this.asphaltCostsAddExcavationCostFullDepthTextBox.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-			// 
-			// asphaltCostsAddExcavationCostExistingLabel
-			// 
-			this.asphaltCostsAddExcavationCostExistingLabel.Location = new System.Drawing.Point(8, 455);
-			this.asphaltCostsAddExcavationCostExistingLabel.Name = "asphaltCostsAddExcavationCostExistingLabel";
-			this.asphaltCostsAddExcavationCostExistingLabel.Size = new System.Drawing.Size(240, 20);
-			this.asphaltCostsAddExcavationCostExistingLabel.Text = "Additional excavation, existing design";
-			// 
-			// asphaltCostsAddExcavationCostExistingTextBox
-			// 
-			this.asphaltCostsAddExcavationCostExistingTextBox.Location = new System.Drawing.Point(250, 452);
-			this.asphaltCostsAddExcavationCostExistingTextBox.Name = "asphaltCostsAddExcavationCostExistingTextBox";
-			this.asphaltCostsAddExcavationCostExistingTextBox.Size = new System.Drawing.Size(70, 20);
-			this.asphaltCostsAddExcavationCostExistingTextBox.TabIndex = 18;
-			this.asphaltCostsAddExcavationCostExistingTextBox.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			// 
 			// asphaltCostsCostOneLightingStandardLabel
 			// 
-			this.asphaltCostsCostOneLightingStandardLabel.Location = new System.Drawing.Point(8, 479);
+			this.asphaltCostsCostOneLightingStandardLabel.Location = new System.Drawing.Point(8, 335);
 			this.asphaltCostsCostOneLightingStandardLabel.Name = "asphaltCostsCostOneLightingStandardLabel";
 			this.asphaltCostsCostOneLightingStandardLabel.Size = new System.Drawing.Size(240, 20);
 			this.asphaltCostsCostOneLightingStandardLabel.Text = "Cost of one lighting standard";
 			// 
 			// asphaltCostsCostOneLightingStandardTextBox
 			// 
-			this.asphaltCostsCostOneLightingStandardTextBox.Location = new System.Drawing.Point(250, 476);
+			this.asphaltCostsCostOneLightingStandardTextBox.Location = new System.Drawing.Point(250, 332);
 			this.asphaltCostsCostOneLightingStandardTextBox.Name = "asphaltCostsCostOneLightingStandardTextBox";
 			this.asphaltCostsCostOneLightingStandardTextBox.Size = new System.Drawing.Size(70, 20);
-			this.asphaltCostsCostOneLightingStandardTextBox.TabIndex = 19;
+			this.asphaltCostsCostOneLightingStandardTextBox.TabIndex = 13;
 			this.asphaltCostsCostOneLightingStandardTextBox.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-			// 
-			// asphaltCostsAdditionalLightingCostsLabel
-			// 
-			this.asphaltCostsAdditionalLightingCostsLabel.Location = new System.Drawing.Point(8, 503);
-			this.asphaltCostsAdditionalLightingCostsLabel.Name = "asphaltCostsAdditionalLightingCostsLabel";
-			this.asphaltCostsAdditionalLightingCostsLabel.Size = new System.Drawing.Size(240, 20);
-			this.asphaltCostsAdditionalLightingCostsLabel.Text = "Additional lighting costs";
-			// 
-			// asphaltCostsAdditionalLightingCostsTextBox
-			// 
-			this.asphaltCostsAdditionalLightingCostsTextBox.Location = new System.Drawing.Point(250, 500);
-			this.asphaltCostsAdditionalLightingCostsTextBox.Name = "asphaltCostsAdditionalLightingCostsTextBox";
-			this.asphaltCostsAdditionalLightingCostsTextBox.Size = new System.Drawing.Size(70, 20);
-			this.asphaltCostsAdditionalLightingCostsTextBox.TabIndex = 20;
-			this.asphaltCostsAdditionalLightingCostsTextBox.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			// 
 			// concreteCostsGroupBox
 			// 
 			this.concreteCostsGroupBox.Controls.AddRange(new System.Windows.Forms.Control[] {
 																		  this.concreteCostsConcretePerCubicYardLabel,
 																		  this.concreteCostsConcretePerCubicYardTextBox,
-																		  this.concreteCostsConcretePerSQYardInchLabel,
-																		  this.concreteCostsConcretePerSQYardInchTextBox,
 																		  this.concreteCostsPlaceFinishCureCutSealJointsLabel,
 																		  this.concreteCostsPlaceFinishCureCutSealJointsTextBox,
 																		  this.concreteCostsIntegralCurbLabel,
@@ -637,12 +462,10 @@ namespace BRALAVEX.PavementAnalysis
 																		  this.concreteCostsConcreteMaintenanceLabel,
 																		  this.concreteCostsConcreteMaintenanceTextBox,
 																		  this.concreteCostsCleanAndResealJointsLabel,
-																		  this.concreteCostsCleanAndResealJointsTextBox,
-																		  this.concreteCostsLinealFeetPerSqYardLabel,
-																		  this.concreteCostsLinealFeetPerSqYardTextBox});
+																		  this.concreteCostsCleanAndResealJointsTextBox});
 			this.concreteCostsGroupBox.Location = new System.Drawing.Point(344, 8);
 			this.concreteCostsGroupBox.Name = "concreteCostsGroupBox";
-			this.concreteCostsGroupBox.Size = new System.Drawing.Size(328, 196);
+			this.concreteCostsGroupBox.Size = new System.Drawing.Size(328, 148);
 			this.concreteCostsGroupBox.TabIndex = 1;
 			this.concreteCostsGroupBox.TabStop = false;
 			this.concreteCostsGroupBox.Text = "Concrete Costs";
@@ -662,95 +485,65 @@ namespace BRALAVEX.PavementAnalysis
 			this.concreteCostsConcretePerCubicYardTextBox.TabIndex = 0;
 			this.concreteCostsConcretePerCubicYardTextBox.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			// 
-			// concreteCostsConcretePerSQYardInchLabel
-			// 
-			this.concreteCostsConcretePerSQYardInchLabel.Location = new System.Drawing.Point(8, 47);
-			this.concreteCostsConcretePerSQYardInchLabel.Name = "concreteCostsConcretePerSQYardInchLabel";
-			this.concreteCostsConcretePerSQYardInchLabel.Size = new System.Drawing.Size(240, 20);
-			this.concreteCostsConcretePerSQYardInchLabel.Text = "Concrete, per sq. yd.-in.";
-			// 
-			// concreteCostsConcretePerSQYardInchTextBox
-			// 
-			this.concreteCostsConcretePerSQYardInchTextBox.Location = new System.Drawing.Point(250, 44);
-			this.concreteCostsConcretePerSQYardInchTextBox.Name = "concreteCostsConcretePerSQYardInchTextBox";
-			this.concreteCostsConcretePerSQYardInchTextBox.Size = new System.Drawing.Size(70, 20);
-			this.concreteCostsConcretePerSQYardInchTextBox.TabIndex = 1;
-			this.concreteCostsConcretePerSQYardInchTextBox.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-			// 
 			// concreteCostsPlaceFinishCureCutSealJointsLabel
 			// 
-			this.concreteCostsPlaceFinishCureCutSealJointsLabel.Location = new System.Drawing.Point(8, 71);
+			this.concreteCostsPlaceFinishCureCutSealJointsLabel.Location = new System.Drawing.Point(8, 47);
 			this.concreteCostsPlaceFinishCureCutSealJointsLabel.Name = "concreteCostsPlaceFinishCureCutSealJointsLabel";
 			this.concreteCostsPlaceFinishCureCutSealJointsLabel.Size = new System.Drawing.Size(240, 20);
 			this.concreteCostsPlaceFinishCureCutSealJointsLabel.Text = "Place, finish, cure, cut and seal joints";
 			// 
 			// concreteCostsPlaceFinishCureCutSealJointsTextBox
 			// 
-			this.concreteCostsPlaceFinishCureCutSealJointsTextBox.Location = new System.Drawing.Point(250, 68);
+			this.concreteCostsPlaceFinishCureCutSealJointsTextBox.Location = new System.Drawing.Point(250, 44);
 			this.concreteCostsPlaceFinishCureCutSealJointsTextBox.Name = "concreteCostsPlaceFinishCureCutSealJointsTextBox";
 			this.concreteCostsPlaceFinishCureCutSealJointsTextBox.Size = new System.Drawing.Size(70, 20);
-			this.concreteCostsPlaceFinishCureCutSealJointsTextBox.TabIndex = 2;
+			this.concreteCostsPlaceFinishCureCutSealJointsTextBox.TabIndex = 1;
 			this.concreteCostsPlaceFinishCureCutSealJointsTextBox.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			// 
 			// concreteCostsIntegralCurbLabel
 			// 
-			this.concreteCostsIntegralCurbLabel.Location = new System.Drawing.Point(8, 95);
+			this.concreteCostsIntegralCurbLabel.Location = new System.Drawing.Point(8, 71);
 			this.concreteCostsIntegralCurbLabel.Name = "concreteCostsIntegralCurbLabel";
 			this.concreteCostsIntegralCurbLabel.Size = new System.Drawing.Size(240, 20);
 			this.concreteCostsIntegralCurbLabel.Text = "Integral curb, per lineal ft.";
 			// 
 			// concreteCostsIntegralCurbTextBox
 			// 
-			this.concreteCostsIntegralCurbTextBox.Location = new System.Drawing.Point(250, 92);
+			this.concreteCostsIntegralCurbTextBox.Location = new System.Drawing.Point(250, 68);
 			this.concreteCostsIntegralCurbTextBox.Name = "concreteCostsIntegralCurbTextBox";
 			this.concreteCostsIntegralCurbTextBox.Size = new System.Drawing.Size(70, 20);
-			this.concreteCostsIntegralCurbTextBox.TabIndex = 3;
+			this.concreteCostsIntegralCurbTextBox.TabIndex = 2;
 			this.concreteCostsIntegralCurbTextBox.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			// 
 			// concreteCostsConcreteMaintenanceLabel
 			// 
-			this.concreteCostsConcreteMaintenanceLabel.Location = new System.Drawing.Point(8, 119);
+			this.concreteCostsConcreteMaintenanceLabel.Location = new System.Drawing.Point(8, 95);
 			this.concreteCostsConcreteMaintenanceLabel.Name = "concreteCostsConcreteMaintenanceLabel";
 			this.concreteCostsConcreteMaintenanceLabel.Size = new System.Drawing.Size(240, 20);
 			this.concreteCostsConcreteMaintenanceLabel.Text = "Annual maintenance, per sq. yd.";
 			// 
 			// concreteCostsConcreteMaintenanceTextBox
 			// 
-			this.concreteCostsConcreteMaintenanceTextBox.Location = new System.Drawing.Point(250, 116);
+			this.concreteCostsConcreteMaintenanceTextBox.Location = new System.Drawing.Point(250, 92);
 			this.concreteCostsConcreteMaintenanceTextBox.Name = "concreteCostsConcreteMaintenanceTextBox";
 			this.concreteCostsConcreteMaintenanceTextBox.Size = new System.Drawing.Size(70, 20);
-			this.concreteCostsConcreteMaintenanceTextBox.TabIndex = 4;
+			this.concreteCostsConcreteMaintenanceTextBox.TabIndex = 3;
 			this.concreteCostsConcreteMaintenanceTextBox.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			// 
 			// concreteCostsCleanAndResealJointsLabel
 			// 
-			this.concreteCostsCleanAndResealJointsLabel.Location = new System.Drawing.Point(8, 143);
+			this.concreteCostsCleanAndResealJointsLabel.Location = new System.Drawing.Point(8, 119);
 			this.concreteCostsCleanAndResealJointsLabel.Name = "concreteCostsCleanAndResealJointsLabel";
 			this.concreteCostsCleanAndResealJointsLabel.Size = new System.Drawing.Size(240, 20);
 			this.concreteCostsCleanAndResealJointsLabel.Text = "Clean and reseal joints, per lineal ft.";
 			// 
 			// concreteCostsCleanAndResealJointsTextBox
 			// 
-			this.concreteCostsCleanAndResealJointsTextBox.Location = new System.Drawing.Point(250, 140);
+			this.concreteCostsCleanAndResealJointsTextBox.Location = new System.Drawing.Point(250, 116);
 			this.concreteCostsCleanAndResealJointsTextBox.Name = "concreteCostsCleanAndResealJointsTextBox";
 			this.concreteCostsCleanAndResealJointsTextBox.Size = new System.Drawing.Size(70, 20);
-			this.concreteCostsCleanAndResealJointsTextBox.TabIndex = 5;
+			this.concreteCostsCleanAndResealJointsTextBox.TabIndex = 4;
 			this.concreteCostsCleanAndResealJointsTextBox.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-			// 
-			// concreteCostsLinealFeetPerSqYardLabel
-			// 
-			this.concreteCostsLinealFeetPerSqYardLabel.Location = new System.Drawing.Point(8, 167);
-			this.concreteCostsLinealFeetPerSqYardLabel.Name = "concreteCostsLinealFeetPerSqYardLabel";
-			this.concreteCostsLinealFeetPerSqYardLabel.Size = new System.Drawing.Size(240, 20);
-			this.concreteCostsLinealFeetPerSqYardLabel.Text = "Clean and reseal joints once, per sq. yd.";
-			// 
-			// concreteCostsLinealFeetPerSqYardTextBox
-			// 
-			this.concreteCostsLinealFeetPerSqYardTextBox.Location = new System.Drawing.Point(250, 164);
-			this.concreteCostsLinealFeetPerSqYardTextBox.Name = "concreteCostsLinealFeetPerSqYardTextBox";
-			this.concreteCostsLinealFeetPerSqYardTextBox.Size = new System.Drawing.Size(70, 20);
-			this.concreteCostsLinealFeetPerSqYardTextBox.TabIndex = 6;
-			this.concreteCostsLinealFeetPerSqYardTextBox.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			// 
 			// financialRatesGroupBox
 			// 
@@ -761,7 +554,7 @@ namespace BRALAVEX.PavementAnalysis
 																		  this.financialRatesAnnualInflationRateTextBox,
 																		  this.financialRatesProjectServiceLifeLabel,
 																		  this.financialRatesProjectServiceLifeTextBox});
-			this.financialRatesGroupBox.Location = new System.Drawing.Point(344, 212);
+			this.financialRatesGroupBox.Location = new System.Drawing.Point(344, 164);
 			this.financialRatesGroupBox.Name = "financialRatesGroupBox";
 			this.financialRatesGroupBox.Size = new System.Drawing.Size(328, 100);
 			this.financialRatesGroupBox.TabIndex = 2;
@@ -815,7 +608,7 @@ namespace BRALAVEX.PavementAnalysis
 			// 
 			// OkBtn
 			// 
-			this.OkBtn.Location = new System.Drawing.Point(512, 548);
+			this.OkBtn.Location = new System.Drawing.Point(512, 380);
 			this.OkBtn.Name = "OkBtn";
 			this.OkBtn.TabIndex = 3;
 			this.OkBtn.Text = "OK";
@@ -823,7 +616,7 @@ namespace BRALAVEX.PavementAnalysis
 			// 
 			// CancelBtn
 			// 
-			this.CancelBtn.Location = new System.Drawing.Point(597, 548);
+			this.CancelBtn.Location = new System.Drawing.Point(597, 380);
 			this.CancelBtn.Name = "CancelBtn";
 			this.CancelBtn.TabIndex = 4;
 			this.CancelBtn.Text = "Cancel";
@@ -832,7 +625,7 @@ namespace BRALAVEX.PavementAnalysis
 			// DefaultCostsRates
 			// 
 			this.CancelButton = this.CancelBtn;
-			this.ClientSize = new System.Drawing.Size(680, 580);
+			this.ClientSize = new System.Drawing.Size(680, 412);
 			this.Controls.AddRange(new System.Windows.Forms.Control[] {
 																		  this.asphaltCostsGroupBox,
 																		  this.concreteCostsGroupBox,
