@@ -43,6 +43,16 @@ namespace BRALAVEX.PavementAnalysis
 			}
 		}
 
+		/// <summary>
+		/// The text of a number box as it is saved. Text that the main window cannot read as a
+		/// number throws, so that the file is not saved.
+		/// </summary>
+		public static string Number(string text)
+		{
+			Convert.ToDecimal(text);
+			return text;
+		}
+
 		public static void Save(XmlDocument doc, string pcfDoc)
 		{
 			doc.Save(Application.StartupPath + "\\" + pcfDoc);
@@ -73,7 +83,7 @@ namespace BRALAVEX.PavementAnalysis
 				if (row.IsNewRow || row.Cells[0].Value == null)
 					continue;
 				XmlElement item = doc.CreateElement("Item");
-				item.SetAttribute("value", Convert.ToString(row.Cells[1].Value));
+				item.SetAttribute("value", Number(Convert.ToString(row.Cells[1].Value)));
 				item.SetAttribute("default", Convert.ToBoolean(row.Cells[2].Value) ? "true" : "false");
 				item.InnerText = Convert.ToString(row.Cells[0].Value);
 				parent.AppendChild(item);

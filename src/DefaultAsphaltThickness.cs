@@ -77,10 +77,10 @@ namespace BRALAVEX.PavementAnalysis
 			for (int i = 0; i < LayerNodes.Length; i++)
 			{
 				ConfigurationFile.WriteItems(doc, LayersPath + LayerNodes[i] + "/Items", Grids()[i]);
-				doc.SelectSingleNode(LayersPath + LayerNodes[i] + "/ParkingAreaThickness").InnerText = ThicknessBoxes()[i, 0].Text;
-				doc.SelectSingleNode(LayersPath + LayerNodes[i] + "/DriveAreaThickness").InnerText = ThicknessBoxes()[i, 1].Text;
+				doc.SelectSingleNode(LayersPath + LayerNodes[i] + "/ParkingAreaThickness").InnerText = ConfigurationFile.Number(ThicknessBoxes()[i, 0].Text);
+				doc.SelectSingleNode(LayersPath + LayerNodes[i] + "/DriveAreaThickness").InnerText = ConfigurationFile.Number(ThicknessBoxes()[i, 1].Text);
 			}
-			doc.SelectSingleNode("/PavementAnalysis/AsphaltLayersAndThickness/Concrete").InnerText = concreteTextBox.Text;
+			doc.SelectSingleNode("/PavementAnalysis/AsphaltLayersAndThickness/Concrete").InnerText = ConfigurationFile.Number(concreteTextBox.Text);
 			ConfigurationFile.Save(doc, pcfDoc);
 		}
 

@@ -648,7 +648,7 @@ namespace BRALAVEX.PavementAnalysis
 			{
 				XmlDocument doc = ConfigurationFile.Load("sPAD.pcf");
 				for (int i = 0; i < Paths().Length; i++)
-					doc.SelectSingleNode(Paths()[i]).InnerText = Boxes()[i].Text;
+					doc.SelectSingleNode(Paths()[i]).InnerText = ConfigurationFile.Number(Boxes()[i].Text);
 				ConfigurationFile.Save(doc, "sPAD.pcf");
 				this.DialogResult = DialogResult.OK;
 			}

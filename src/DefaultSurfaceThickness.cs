@@ -36,8 +36,8 @@ namespace BRALAVEX.PavementAnalysis
 		private void SaveTo(string pcfDoc)
 		{
 			XmlDocument doc = ConfigurationFile.Load(pcfDoc);
-			doc.SelectSingleNode("/PavementAnalysis/AsphaltSurfaceCourse/ParkingArea").InnerText = parkingAreaTextBox.Text;
-			doc.SelectSingleNode("/PavementAnalysis/AsphaltSurfaceCourse/DriveArea").InnerText = driveAreaTextBox.Text;
+			doc.SelectSingleNode("/PavementAnalysis/AsphaltSurfaceCourse/ParkingArea").InnerText = ConfigurationFile.Number(parkingAreaTextBox.Text);
+			doc.SelectSingleNode("/PavementAnalysis/AsphaltSurfaceCourse/DriveArea").InnerText = ConfigurationFile.Number(driveAreaTextBox.Text);
 			ConfigurationFile.Save(doc, pcfDoc);
 		}
 

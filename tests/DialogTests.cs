@@ -66,6 +66,40 @@ namespace PavementAnalysis.Tests
 		}
 
 		[Fact]
+		public void ALetterInANumberBoxIsRefusedAndNothingIsSaved()
+		{
+			using (Harness.KeepSettings())
+			{
+				mainForm form = Harness.NewMainForm();
+				string before = Settings();
+				foreach (Action<Form> type in new Action<Form>[] {
+					delegate(Form dialog) { Harness.C<TextBox>(dialog, "concreteTextBox").Text = "x"; },
+					delegate(Form dialog) { Harness.C<DataGridView>(dialog, "surfaceGrid").Rows[0].Cells[1].Value = "x"; } })
+				{
+					string error = null;
+					Harness.WhenDialogShows(delegate(Form dialog)
+					{
+						type(dialog);
+						Harness.WhenDialogShows(delegate(Form box) { error = box.Text; box.DialogResult = DialogResult.OK; });
+						Ok(dialog);
+						Harness.C<Button>(dialog, "CancelBtn").PerformClick();
+					});
+					Harness.Field<MenuItem>(form, "structLayerCoeffMenuItem").PerformClick();
+					Assert.Equal("Pavement Analysis Error", error);
+					Assert.Equal(before, Settings());
+				}
+				Harness.Field<MenuItem>(form, "newMenuItem").PerformClick();
+				Assert.Equal("2", Harness.C<TextBox>(form, "depthSurfaceParkingTextBox").Text);
+				form.Dispose();
+			}
+		}
+
+		private static string Settings()
+		{
+			return System.IO.File.ReadAllText(Application.StartupPath + "/sPAD.pcf") + System.IO.File.ReadAllText(Application.StartupPath + "/PAD.pcf");
+		}
+
+		[Fact]
 		public void CurbWidthAddedIsOfferedOnTheNextProject()
 		{
 			using (Harness.KeepSettings())

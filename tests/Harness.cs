@@ -29,7 +29,7 @@ namespace PavementAnalysis.Tests
 
 		/// <summary>
 		/// Answers the next modal dialog (a message box, or one of the program's dialogs) the way a
-		/// user would: the action gets the dialog once it is on screen, and closes it. With more
+		/// user would: the action gets the dialog once it is on screen (the one on top), and closes it. With more
 		/// times, the dialogs that follow are answered the same way.
 		/// </summary>
 		public static void WhenDialogShows(Action<Form> answer, int times = 1)
@@ -38,19 +38,20 @@ namespace PavementAnalysis.Tests
 			timer.Interval = 100;
 			timer.Tick += delegate
 			{
+				Form top = null;
 				foreach (Form open in Application.OpenForms)
 				{
 					if (open.Modal && open.Visible)
-					{
-						if (--times == 0)
-						{
-							timer.Stop();
-							timer.Dispose();
-						}
-						answer(open);
-						return;
-					}
+						top = open;
 				}
+				if (top == null)
+					return;
+				if (--times == 0)
+				{
+					timer.Stop();
+					timer.Dispose();
+				}
+				answer(top);
 			};
 			timer.Start();
 		}
