@@ -29,8 +29,8 @@ namespace PavementAnalysis.Tests
 
 		/// <summary>
 		/// Answers the next modal dialog (a message box, or one of the program's dialogs) the way a
-		/// user would: the action gets the dialog once it is on screen (the one on top), and closes it. With more
-		/// times, the dialogs that follow are answered the same way.
+		/// user would: the action gets the dialog on top once it is on screen, and closes it. With
+		/// more times, the dialogs that follow are answered the same way.
 		/// </summary>
 		public static void WhenDialogShows(Action<Form> answer, int times = 1)
 		{
