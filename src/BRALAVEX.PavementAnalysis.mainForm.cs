@@ -452,14 +452,13 @@ namespace BRALAVEX.PavementAnalysis
 			// Clearing the resolver stops the settings file from pulling in any external entities
 			// or DTDs.
 			xmlDoc.XmlResolver = null;
-			// The load happens outside the try block, so a missing or malformed settings file is
-			// not caught by the error message below.
-			xmlDoc.Load(Application.StartupPath + @"\sPAD.pcf");
 
-			// A missing element makes SelectSingleNode return null and the next InnerText throw;
-			// fields filled before that point keep their new values.
+			// A missing or malformed settings file, or a missing element (SelectSingleNode returns
+			// null and the next InnerText throws), shows the error message below; fields filled
+			// before that point keep their new values.
 			try
 			{
+				xmlDoc.Load(Application.StartupPath + @"\sPAD.pcf");
 				System.Xml.XmlNode node;
 
 				node = xmlDoc.SelectSingleNode("/PavementAnalysis/CostAndRates/ConcreteCosts/ConcretePerCubicYard");
@@ -502,10 +501,10 @@ namespace BRALAVEX.PavementAnalysis
 			// sPAD.pcf and read XML			
 			System.Xml.XmlDocument xmlDoc = new System.Xml.XmlDocument();
 			xmlDoc.XmlResolver = null;
-			xmlDoc.Load(Application.StartupPath + @"\sPAD.pcf");
 
 			try
 			{
+				xmlDoc.Load(Application.StartupPath + @"\sPAD.pcf");
 				System.Xml.XmlNode node;
 
 				node = xmlDoc.SelectSingleNode("/PavementAnalysis/CostAndRates/AsphaltCosts/SurfaceAsphaltInPlacePerTon");
@@ -579,10 +578,10 @@ namespace BRALAVEX.PavementAnalysis
 			// sPAD.pcf and read XML			
 			System.Xml.XmlDocument xmlDoc = new System.Xml.XmlDocument();
 			xmlDoc.XmlResolver = null;
-			xmlDoc.Load(Application.StartupPath + @"\sPAD.pcf");
 
 			try
 			{
+				xmlDoc.Load(Application.StartupPath + @"\sPAD.pcf");
 				System.Xml.XmlNode node;
 
 				// Rates are stored as percentages in the settings file, the same form the rate

@@ -260,7 +260,8 @@ namespace BRALAVEX.PavementAnalysis
 				if(punctuation)
 					i--;
 
-				g.DrawString(word, font, new SolidBrush(color), xPos, yPos);
+				using (SolidBrush brush = new SolidBrush(color))
+					g.DrawString(word, font, brush, xPos, yPos);
 
 				// Simply measure string, and add the length to xPos
 				SizeF wordSize	= g.MeasureString(word, font);
@@ -660,9 +661,9 @@ namespace BRALAVEX.PavementAnalysis
 			sb.Append(LSTRMAINTCOSTSUMMARY);
 			sb.Append(LSTRANNUALMAINT.PadRight(40,LCHARSPACE));
 			
-			// Dividing by 9 turns the areas back into square yards before they are divided by the
-			// maintenance figure, which therefore must be non-zero.
-			sb.Append(CDTS(((car_area/9 + drv_area/9)/DFTB(costsMaintenanceAsphaltTextBox)),15));
+			// Dividing by 9 turns the areas back into square yards before they are multiplied by the
+			// maintenance figure per square yard.
+			sb.Append(CDTS(((car_area/9 + drv_area/9)*DFTB(costsMaintenanceAsphaltTextBox)),15));
 			PutNewLine(sb);
 			sb.Append(LSTRCOSTSEALCOAT.PadRight(40,LCHARSPACE));
 			sb.Append(CDTS(DFTB(costsSealCoatTextBox),15));

@@ -2247,8 +2247,8 @@ namespace BRALAVEX.PavementAnalysis
                                 if (designTableParameters.ADDT < 2) return (decimal)4;
                                 else if (designTableParameters.ADDT < 11) return (decimal)5;
                                 else if (designTableParameters.ADDT < 26) return (decimal)5.5;
-                                else if (designTableParameters.ADDT < 301) return (decimal)5.5;
-                                else return (decimal)6.0;
+                                else if (designTableParameters.ADDT < 301) return (decimal)6;
+                                else return (decimal)6.5;
                             case "B":
                                 if (designTableParameters.ADDT < 26) return (decimal)5.5;
                                 else if (designTableParameters.ADDT < 301) return (decimal)6;

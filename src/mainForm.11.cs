@@ -214,7 +214,7 @@ namespace BRALAVEX.PavementAnalysis
 
             strBldr.Append(LSTRMAINTCOSTSUMMARY);
             strBldr.Append(LSTRANNUALMAINT.PadRight(40, LCHARSPACE));
-            strBldr.Append(CDTS(((ps / 9) + (dps / 9)) / DFTB(costsMaintenanceAsphaltTextBox), 15));
+            strBldr.Append(CDTS(((ps / 9) + (dps / 9)) * DFTB(costsMaintenanceAsphaltTextBox), 15));
             PutNewLine(strBldr);
 
             strBldr.Append(LSTRCOSTSEALCOAT.PadRight(40, LCHARSPACE));

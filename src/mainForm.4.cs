@@ -21,6 +21,15 @@ namespace BRALAVEX.PavementAnalysis
 		{
 			try
 			{
+				// Unsaved changes are offered for saving first (at start there is no project yet);
+				// Cancel, or a save that did not complete, keeps the current project.
+				if (PAD != null && PAD.IsSaved != true)
+				{
+					DialogResult saveResult = MessageBox.Show("Save Pavement Analysis Document?", "New Project",
+						MessageBoxButtons.YesNoCancel, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button1);
+					if (saveResult == DialogResult.Cancel || (saveResult == DialogResult.Yes && !PAD.Save()))
+						return;
+				}
 				//	This bit will scatter defaults instead of blanking things out.
 				PAD = new PavementAnalysisDocument("");								//		New Pavement Analysis Document.
 				projectDateTimePicker.Value = DateTime.Today;						//		Set project date.
@@ -68,10 +77,9 @@ namespace BRALAVEX.PavementAnalysis
 				}
 				else if (saveResult == DialogResult.Yes)
 				{	//	Save Current File.
-					// PAD.Save's return value is ignored, so the open dialog appears even if this
-					// save did not complete.
-					PAD.Save();
-					openFileDialog1.ShowDialog(this);									//		Open File.
+					// The open dialog appears only once this save has completed.
+					if (PAD.Save())
+						openFileDialog1.ShowDialog(this);								//		Open File.
 				}
 			}
 			else
@@ -208,8 +216,8 @@ namespace BRALAVEX.PavementAnalysis
                 foreach (XmlNode curbWidthNode in curbwidthnodes)
                 {
                     // GetNamedItem returns null when the attribute is absent, so every Item must
-                    // carry "default". Otherwise the jump to the empty catch skips every section
-                    // below.
+                    // carry "default". Otherwise the jump to the catch skips every section below
+                    // and shows the error.
                     if (curbWidthNode.Attributes.GetNamedItem("default").Value == "true")
                     {
                         curbWidthMatch = false;
@@ -269,7 +277,7 @@ namespace BRALAVEX.PavementAnalysis
                 #endregion
                 #region Apply Default Surface Course Thickness
                 // SelectSingleNode returns null when the node is missing. Reading InnerText then
-                // throws, and the remaining sections are skipped.
+                // throws, the remaining sections are skipped and the error is shown.
                 XmlNode surfacethickness = BRALAVEX_PAD_Config.SelectSingleNode("//PavementAnalysis/AsphaltLayersAndThickness/Asphalt/SurfaceCourse/ParkingAreaThickness");
                 this.specsCarSurfaceInchesTextBox.Text = surfacethickness.InnerText;
                 surfacethickness = BRALAVEX_PAD_Config.SelectSingleNode("//PavementAnalysis/AsphaltLayersAndThickness/Asphalt/SurfaceCourse/DriveAreaThickness");
@@ -340,9 +348,10 @@ namespace BRALAVEX.PavementAnalysis
                 this.specsDriveStoneInchesTextBox.Text = stoneBaseThickness.InnerText;
                 #endregion
             }
-            catch
+            catch (Exception err)
             {
-
+                MessageBox.Show("The following error occurred: " + err.Message, "Error loading defaults",
+                    MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
         #endregion

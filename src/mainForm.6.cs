@@ -203,8 +203,8 @@ namespace BRALAVEX.PavementAnalysis
                     baseDepth = System.Convert.ToDecimal(this.depthBaseParkingTextBox.Text);
                 }
                 // The equivalent is computed from the base depth already in the box, before that
-                // box is recomputed below. The shown equivalent therefore comes from the earlier
-                // base depth, not from the new one.
+                // box is recomputed below; a new base depth then recomputes the shown equivalent
+                // through the box's TextChanged handler.
                 decimal fde = PAD.FullDepthEquivalent(baseDepth, asphaltSurfaceCourseParking);
                 fde = System.Math.Round(fde, 2);
                 this.fullDepthEquivalentParkingTextBox.Text = fde.ToString();
@@ -356,8 +356,8 @@ namespace BRALAVEX.PavementAnalysis
         #region Startup and Shutdown
         private void mainForm_Closing(object sender, System.ComponentModel.CancelEventArgs e)
         {
-            // Cancel keeps the form open. No closes without saving, and Yes saves before the
-            // shared objects are closed.
+            // Cancel, or a save that did not complete, keeps the form open. No closes without
+            // saving, and Yes saves before the shared objects are closed.
             if (!PAD.IsSaved)
             {
                 DialogResult result = new DialogResult();
@@ -368,7 +368,7 @@ namespace BRALAVEX.PavementAnalysis
                 }
                 else if (result == DialogResult.Yes)
                 {
-                    PAD.Save();
+                    e.Cancel = !PAD.Save();
                 }
 
             }

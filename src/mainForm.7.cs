@@ -523,7 +523,8 @@ namespace BRALAVEX.PavementAnalysis
 		bool ReturnValue = true;
 		string msg = "";
 		// The checks run in order, blank then "." then zero, and only the first failure is
-		// reported. A lone "." is rejected before any conversion is attempted.
+		// reported. A lone "." is rejected before any conversion is attempted, and an allowed
+		// blank is not checked for zero.
 		if (Field == "" & !canBeBlank)
 		{
 			// make sure the Field value isn't blank if required
@@ -537,7 +538,7 @@ namespace BRALAVEX.PavementAnalysis
 			msg = "Invalid entry in field.\n";
 			ReturnValue = false;
 		}
-		else if (!canBeZero)
+		else if (!canBeZero & Field != "")
 		{
 			// make sure the Field value 
 			// is not zero if the field cannot accept zero.

@@ -26,7 +26,7 @@ namespace PavementAnalysis.Tests
 				Harness.WhenDialogShows(delegate(Form dialog) { Harness.C<TextBox>(dialog, "parkingAreaTextBox").Text = "3"; Ok(dialog); });
 				Harness.Field<MenuItem>(form, "defaultAsphaltSurfaceMenuItem").PerformClick();
 				Assert.Equal("3", Harness.C<TextBox>(form, "depthSurfaceParkingTextBox").Text);
-				Harness.Field<MenuItem>(form, "newMenuItem").PerformClick();
+				NewProjectWithoutSaving(form);
 				Assert.Equal("3", Harness.C<TextBox>(form, "depthSurfaceParkingTextBox").Text);
 				form.Dispose();
 			}
@@ -88,10 +88,20 @@ namespace PavementAnalysis.Tests
 					Assert.Equal("Pavement Analysis Error", error);
 					Assert.Equal(before, Settings());
 				}
-				Harness.Field<MenuItem>(form, "newMenuItem").PerformClick();
+				NewProjectWithoutSaving(form);
 				Assert.Equal("2", Harness.C<TextBox>(form, "depthSurfaceParkingTextBox").Text);
 				form.Dispose();
 			}
+		}
+
+		/// <summary>
+		/// File > New Project on a project that the dialog's new values changed, answering No to
+		/// saving it.
+		/// </summary>
+		private static void NewProjectWithoutSaving(mainForm form)
+		{
+			Harness.WhenDialogShows(delegate(Form box) { box.DialogResult = DialogResult.No; });
+			Harness.Field<MenuItem>(form, "newMenuItem").PerformClick();
 		}
 
 		private static string Settings()

@@ -60,6 +60,11 @@ namespace PavementAnalysis.Tests
 			Assert.Equal(5.5m, doc.ACIConcreteThickness(p, "20"));
 			Assert.Equal(6.0m, doc.ACIConcreteThickness(p, "30"));
 			Assert.Equal(6.5m, doc.ACIConcreteThickness(p, "40"));
+			// At k 400, category A1 takes category A's bands from 2 trucks a day up.
+			p.k = 400; p.flexuralStrength = 478; p.trafficCategory = "A1";
+			Assert.Equal(6m, doc.ACIConcreteThicknessLookup(p));
+			p.ADDT = 301;
+			Assert.Equal(6.5m, doc.ACIConcreteThicknessLookup(p));
 			p.k = 250;
 			Assert.Equal(0m, doc.ACIConcreteThicknessLookup(p));
 		}

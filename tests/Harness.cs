@@ -30,9 +30,10 @@ namespace PavementAnalysis.Tests
 		/// <summary>
 		/// Answers the next modal dialog (a message box, or one of the program's dialogs) the way a
 		/// user would: the action gets the dialog on top once it is on screen, and closes it. With
-		/// more times, the dialogs that follow are answered the same way.
+		/// more times, the dialogs that follow are answered the same way. Stopping the returned timer
+		/// ends the wait for a dialog that should not come.
 		/// </summary>
-		public static void WhenDialogShows(Action<Form> answer, int times = 1)
+		public static Timer WhenDialogShows(Action<Form> answer, int times = 1)
 		{
 			Timer timer = new Timer();
 			timer.Interval = 100;
@@ -54,6 +55,7 @@ namespace PavementAnalysis.Tests
 				answer(top);
 			};
 			timer.Start();
+			return timer;
 		}
 
 		/// <summary>

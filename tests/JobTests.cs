@@ -19,6 +19,13 @@ namespace PavementAnalysis.Tests
 			form.Close();
 			Assert.Equal("Exit Application", asked);
 			Assert.True(form.Visible);
+			// Yes, then Cancel in the file dialog of the untitled project: nothing is saved, so the
+			// window stays.
+			int answered = 0;
+			Harness.WhenDialogShows(delegate(Form dialog) { dialog.DialogResult = ++answered == 1 ? DialogResult.Yes : DialogResult.Cancel; }, 2);
+			form.Close();
+			Assert.Equal(2, answered);
+			Assert.True(form.Visible);
 			Harness.WhenDialogShows(delegate(Form dialog) { asked = dialog.Text; dialog.DialogResult = DialogResult.Cancel; });
 			Harness.Field<MenuItem>(form, "costsMenuItem").PerformClick();
 			Assert.Equal("Set Default Costs and Rates", asked);
@@ -108,6 +115,16 @@ namespace PavementAnalysis.Tests
 			form.GetType().GetMethod("costsHaulTextBox_KeyPress", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
 				.Invoke(form, new object[] { form, letter });
 			Assert.True(letter.Handled);
+			// Without the settings file, Apply Defaults says so and the tab keeps its figures.
+			using (Harness.KeepSettings())
+			{
+				File.Delete(Path.Combine(Application.StartupPath, "sPAD.pcf"));
+				string caption = null;
+				Harness.WhenDialogShows(delegate(Form box) { caption = box.Text; box.DialogResult = DialogResult.OK; });
+				Harness.Click(form, 3, 0, "applyDefaultsConcreteCostsButton");
+				Assert.Equal("Error loading defaults to main Costs/Rates tab", caption);
+				Assert.Equal("2.64", Harness.C<TextBox>(form, "costsConcreteSqYdInTextBox").Text);
+			}
 			form.Dispose();
 		}
 
@@ -145,6 +162,13 @@ namespace PavementAnalysis.Tests
 			Assert.Equal("Open File Error", caption);
 			Assert.Equal("Mall lot", Harness.Field<PavementAnalysisDocument>(form, "PAD").ProjectName);
 			Assert.Equal("Mall lot", Harness.C<TextBox>(form, "projectTextBox").Text);
+			// File > Open asks to save the changes; Yes, then Cancel in the save dialog: the open
+			// dialog does not follow.
+			int shown = 0;
+			Timer wait = Harness.WhenDialogShows(delegate(Form dialog) { dialog.DialogResult = ++shown == 1 ? DialogResult.Yes : DialogResult.Cancel; }, 3);
+			Harness.Field<MenuItem>(form, "openMenuItem").PerformClick();
+			wait.Stop();
+			Assert.Equal(2, shown);
 			form.Dispose();
 			File.Delete(file);
 		}

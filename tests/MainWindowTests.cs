@@ -18,13 +18,19 @@ namespace PavementAnalysis.Tests
 			Assert.True(Harness.Field<PavementAnalysisDocument>(form, "PAD").IsSaved);
 			string title = form.Text;
 
-			// The toolbar's first button is File > New Project.
+			// The toolbar's first button is File > New Project; it asks before unsaved changes go.
 			Harness.C<TextBox>(form, "projectTextBox").Text = "Old lot";
 			form.Text = "changed";
 			ToolBar toolBar = Harness.C<ToolBar>(form, "mainToolBar");
-			form.GetType().GetMethod("mainToolBar_ButtonClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
-				.Invoke(form, new object[] { toolBar, new ToolBarButtonClickEventArgs(toolBar.Buttons[0]) });
-			Assert.Equal("", Harness.C<TextBox>(form, "projectTextBox").Text);
+			string asked = null;
+			foreach (DialogResult answer in new DialogResult[] { DialogResult.Cancel, DialogResult.No })
+			{
+				Harness.WhenDialogShows(delegate(Form box) { asked = box.Text; box.DialogResult = answer; });
+				form.GetType().GetMethod("mainToolBar_ButtonClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+					.Invoke(form, new object[] { toolBar, new ToolBarButtonClickEventArgs(toolBar.Buttons[0]) });
+				Assert.Equal("New Project", asked);
+				Assert.Equal(answer == DialogResult.No ? "" : "Old lot", Harness.C<TextBox>(form, "projectTextBox").Text);
+			}
 			Assert.Equal(title, form.Text);
 			Assert.True(Harness.Field<PavementAnalysisDocument>(form, "PAD").IsSaved);
 			form.Dispose();
