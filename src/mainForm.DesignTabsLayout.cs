@@ -12,7 +12,7 @@ namespace BRALAVEX.PavementAnalysis
         /// <summary>
         /// Lays out both design tabs; read-only result boxes are skipped by Tab.
         /// </summary>
-        private void InitializeComponentPart2()
+        private void InitializeDesignTabs()
         {
 
             // pavementAnalysisTabPage

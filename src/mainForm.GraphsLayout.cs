@@ -6,7 +6,7 @@ public partial class mainForm : System.Windows.Forms.Form
 	/// <summary>
 	/// Assign each chart's OcxState before its EndInit call at the end.
 	/// </summary>
-	private void InitializeComponentPart5()
+	private void InitializeGraphs()
 	{
 		System.Resources.ResourceManager resources = new System.Resources.ResourceManager(typeof(mainForm));
 		this.FDACostSummaryGraph.ContainingControl = this;

@@ -13,7 +13,7 @@ namespace BRALAVEX.PavementAnalysis
 		/// <summary>
 		/// Lays out asphalt spec and cost tabs; read-only boxes skip tabbing.
 		/// </summary>
-		private void InitializeComponentPart3()
+		private void InitializeSpecsAndCostsTabs()
 		{
 			label12.Text = "Structural #";
   

@@ -15,7 +15,7 @@ namespace BRALAVEX.PavementAnalysis
 	public partial class mainForm : System.Windows.Forms.Form
 	{
 		/// <summary>
-		/// Creates every control first, so InitializeComponentPart2 to Part5 must run afterwards.
+		/// Creates every control first, so the methods that lay out the tabs and graphs run afterwards.
 		/// </summary>
 		private void InitializeComponent()
 		{
@@ -963,10 +963,10 @@ namespace BRALAVEX.PavementAnalysis
 			// pavementAnalysisTabPage
 			// 
 			this.pavementAnalysisTabPage.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-			this.InitializeComponentPart2();
-			this.InitializeComponentPart3();
-			this.InitializeComponentPart4();
-			this.InitializeComponentPart5();
+			this.InitializeDesignTabs();
+			this.InitializeSpecsAndCostsTabs();
+			this.InitializeRatesAndResultsTabs();
+			this.InitializeGraphs();
 		}
 	}
 }

@@ -11,7 +11,7 @@ namespace BRALAVEX.PavementAnalysis
     {
         #region Windows Form Designer generated code
         
-        private void InitializeComponentPart4()
+        private void InitializeRatesAndResultsTabs()
         {	
             ResourceManager resources = new ResourceManager(typeof(mainForm));
             this.costsNumCarParkingStallsTextBox.ReadOnly = true;
