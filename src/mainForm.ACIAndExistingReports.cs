@@ -50,19 +50,19 @@ namespace BRALAVEX.PavementAnalysis
             // The two square yard figures are summed and turned into square feet. For example, 100
             // + 20 sq yd is 120 * 9 = 1080 sq ft. ps and dps stay in square feet for the
             // per-square-foot lines further down.
-            ps = (DFTB(carLotSqYrdTextBox) + DFTB(carCurbSqYdsTextBox)) * 9;
-            strBldr.Append(CDTS(ps, 8));
+            ps = (DecimalFromBox(carLotSqYrdTextBox) + DecimalFromBox(carCurbSqYdsTextBox)) * 9;
+            strBldr.Append(DecimalToString(ps, 8));
             PutNewLine(strBldr);
 
             strBldr.Append(LSTRPROJNAME);
             strBldr.Append(projectTextBox.Text.PadRight(40, LCHARSPACE));
             strBldr.Append(LSTRDRIVESQFT.PadLeft(30, LCHARSPACE));
-            dps = (DFTB(driveSqYdsTextBox) + DFTB(driveCurbSqYdsTextBox)) * 9;
-            strBldr.Append(CDTS(dps, 8));
+            dps = (DecimalFromBox(driveSqYdsTextBox) + DecimalFromBox(driveCurbSqYdsTextBox)) * 9;
+            strBldr.Append(DecimalToString(dps, 8));
             PutNewLine(strBldr);
 
             strBldr.Append(LSTRTOTALSQFT.PadLeft(84, LCHARSPACE));
-            strBldr.Append(CDTS(ps + dps, 8));
+            strBldr.Append(DecimalToString(ps + dps, 8));
             PutNewLine(strBldr);
             PutNewLine(strBldr);
 
@@ -96,7 +96,7 @@ namespace BRALAVEX.PavementAnalysis
             strBldr.Append(LSTRTOTALTHICK.PadRight(30, LCHARSPACE));
             // Total thickness is the sum of the three entered layer inches. The rows above print
             // the raw text, so this line is the only one that parses them.
-            strBldr.Append(CDTS((DFTB(specsCarSurfaceInchesTextBox) + DFTB(specsCarBaseInchesTextBox) + DFTB(specsCarStoneInchesTextBox)), 6));
+            strBldr.Append(DecimalToString((DecimalFromBox(specsCarSurfaceInchesTextBox) + DecimalFromBox(specsCarBaseInchesTextBox) + DecimalFromBox(specsCarStoneInchesTextBox)), 6));
             strBldr.Append(LSTRINCHES);
             PutNewLine(strBldr);
 
@@ -123,7 +123,7 @@ namespace BRALAVEX.PavementAnalysis
 
             strBldr.Append(LCHARSPACE, 30);
             strBldr.Append(LSTRTOTALTHICK.PadRight(30, LCHARSPACE));
-            strBldr.Append(CDTS((DFTB(specsDriveSurfaceInchesTextBox) + DFTB(specsDriveBaseInchesTextBox) + DFTB(specsDriveStoneInchesTextBox)), 6));
+            strBldr.Append(DecimalToString((DecimalFromBox(specsDriveSurfaceInchesTextBox) + DecimalFromBox(specsDriveBaseInchesTextBox) + DecimalFromBox(specsDriveStoneInchesTextBox)), 6));
             strBldr.Append(LSTRINCHES);
             PutNewLine(strBldr);
             PutNewLine(strBldr);
@@ -146,11 +146,11 @@ namespace BRALAVEX.PavementAnalysis
             // selection (-1) also falls to the aggregate price.
             if (specsCarBaseComboBox.SelectedIndex < 2)
             {
-                ta = DFTB(costsAggregateBaseSqYdInTextBox);
+                ta = DecimalFromBox(costsAggregateBaseSqYdInTextBox);
             }
             else
             {
-                ta = DFTB(costsStabilizedSoilTextBox);
+                ta = DecimalFromBox(costsStabilizedSoilTextBox);
             }
 
             // Cost Initial Summary.
@@ -163,21 +163,21 @@ namespace BRALAVEX.PavementAnalysis
             // example, 3 in gives 0.25; times 4000 gives 1000; times a factor of 145 gives 145000;
             // / 2000 gives 72.5; times 60 gives 4350. The stone layer is priced per inch per
             // square yard at the rate picked above, and curb is priced per linear foot.
-            tCPrice = DFTB(specsCarSurfaceInchesTextBox) / 12 * DFTB(carLotTextBox) * asphSurfaceCourse / 2000 * DFTB(costsSurfaceAsphaltTextBox)
-                    + DFTB(specsCarBaseInchesTextBox) / 12 * DFTB(carLotTextBox) * asphBaseCourse / 2000 * DFTB(costsBlackBaseTextBox) 
-                    + DFTB(specsCarStoneInchesTextBox) * DFTB(carLotSqYrdTextBox) * ta
-                    + DFTB(carCurbLnFtTextBox) * DFTB(costsConcreteCurbTextBox);
-            strBldr.Append(CDTS(tCPrice, 15));
+            tCPrice = DecimalFromBox(specsCarSurfaceInchesTextBox) / 12 * DecimalFromBox(carLotTextBox) * asphSurfaceCourse / 2000 * DecimalFromBox(costsSurfaceAsphaltTextBox)
+                    + DecimalFromBox(specsCarBaseInchesTextBox) / 12 * DecimalFromBox(carLotTextBox) * asphBaseCourse / 2000 * DecimalFromBox(costsBlackBaseTextBox) 
+                    + DecimalFromBox(specsCarStoneInchesTextBox) * DecimalFromBox(carLotSqYrdTextBox) * ta
+                    + DecimalFromBox(carCurbLnFtTextBox) * DecimalFromBox(costsConcreteCurbTextBox);
+            strBldr.Append(DecimalToString(tCPrice, 15));
             PutNewLine(strBldr);
 
             strBldr.Append(LSTRDRIVEAREACOST.PadRight(40, LCHARSPACE));
             // Same layer formula as the car area, applied to the drive quantities. It shares the
             // surface and base unit prices and the stone rate chosen above.
-            tDPrice = DFTB(specsDriveSurfaceInchesTextBox) / 12 * DFTB(driveLotTextBox) * asphSurfaceCourse / 2000 * DFTB(costsSurfaceAsphaltTextBox)
-                    + DFTB(specsDriveBaseInchesTextBox) / 12 * DFTB(driveLotTextBox) * asphBaseCourse / 2000 * DFTB(costsBlackBaseTextBox) 
-                    + DFTB(specsDriveStoneInchesTextBox) * DFTB(driveSqYdsTextBox) * ta
-                    + DFTB(driveCurbTextBox) * DFTB(costsConcreteCurbTextBox);
-            strBldr.Append(CDTS(tDPrice, 15));
+            tDPrice = DecimalFromBox(specsDriveSurfaceInchesTextBox) / 12 * DecimalFromBox(driveLotTextBox) * asphSurfaceCourse / 2000 * DecimalFromBox(costsSurfaceAsphaltTextBox)
+                    + DecimalFromBox(specsDriveBaseInchesTextBox) / 12 * DecimalFromBox(driveLotTextBox) * asphBaseCourse / 2000 * DecimalFromBox(costsBlackBaseTextBox) 
+                    + DecimalFromBox(specsDriveStoneInchesTextBox) * DecimalFromBox(driveSqYdsTextBox) * ta
+                    + DecimalFromBox(driveCurbTextBox) * DecimalFromBox(costsConcreteCurbTextBox);
+            strBldr.Append(DecimalToString(tDPrice, 15));
             PutNewLine(strBldr);
 
             // The excavation cost is printed as entered, while the total below adds its parsed
@@ -187,46 +187,46 @@ namespace BRALAVEX.PavementAnalysis
             PutNewLine(strBldr);
 
             strBldr.Append(LSTRADDLLIGHTCOST.PadRight(40, LCHARSPACE));
-            strBldr.Append(CDTS(DFTB(costsAddlLightingTextBox), 15));
+            strBldr.Append(DecimalToString(DecimalFromBox(costsAddlLightingTextBox), 15));
             PutNewLine(strBldr);
 
             strBldr.Append(LSTRTOTINITCOST.PadLeft(40, LCHARSPACE)); ;
-            strBldr.Append(CDTS(tCPrice + tDPrice + DFTB(costsExistingExcvTextBox) + DFTB(costsAddlLightingTextBox), 15));
+            strBldr.Append(DecimalToString(tCPrice + tDPrice + DecimalFromBox(costsExistingExcvTextBox) + DecimalFromBox(costsAddlLightingTextBox), 15));
             PutNewLine(strBldr);
             PutNewLine(strBldr);
 
             strBldr.Append(LSTRCARPERSQFT.PadRight(40, LCHARSPACE));
             // A zero area prints 0 instead of dividing, so an empty area never throws
             // DivideByZeroException.
-            strBldr.Append(CDTS(ps == 0 ? 0 : tCPrice / ps, 15));
+            strBldr.Append(DecimalToString(ps == 0 ? 0 : tCPrice / ps, 15));
             PutNewLine(strBldr);
 
             strBldr.Append(LSTRDRIVEPERSQFT.PadRight(40, LCHARSPACE));
-            strBldr.Append(CDTS(dps == 0 ? 0 : tDPrice / dps, 15));
+            strBldr.Append(DecimalToString(dps == 0 ? 0 : tDPrice / dps, 15));
             PutNewLine(strBldr);
 
             strBldr.Append(LSTRTOTPROJECTPERSQFT.PadLeft(40, LCHARSPACE));
             // The project rate spreads the full initial cost over the combined area, including the
             // excavation and lighting extras that are not tied to either area.
-            strBldr.Append(CDTS((ps + dps) == 0 ? 0 : (tCPrice + tDPrice + DFTB(costsExistingExcvTextBox) + DFTB(costsAddlLightingTextBox)) / (ps + dps), 15));
+            strBldr.Append(DecimalToString((ps + dps) == 0 ? 0 : (tCPrice + tDPrice + DecimalFromBox(costsExistingExcvTextBox) + DecimalFromBox(costsAddlLightingTextBox)) / (ps + dps), 15));
             PutNewLine(strBldr);
             PutNewLine(strBldr);
 
             strBldr.Append(LSTRMAINTCOSTSUMMARY);
             strBldr.Append(LSTRANNUALMAINT.PadRight(40, LCHARSPACE));
-            strBldr.Append(CDTS(((ps / 9) + (dps / 9)) * DFTB(costsMaintenanceAsphaltTextBox), 15));
+            strBldr.Append(DecimalToString(((ps / 9) + (dps / 9)) * DecimalFromBox(costsMaintenanceAsphaltTextBox), 15));
             PutNewLine(strBldr);
 
             strBldr.Append(LSTRCOSTSEALCOAT.PadRight(40, LCHARSPACE));
-            strBldr.Append(CDTS(DFTB(costsSealCoatTextBox), 15));
+            strBldr.Append(DecimalToString(DecimalFromBox(costsSealCoatTextBox), 15));
             PutNewLine(strBldr);
 
             strBldr.Append(LSTRCOSTOVERLAY.PadRight(40, LCHARSPACE));
-            strBldr.Append(CDTS(DFTB(costsOverlayTextBox), 15));
+            strBldr.Append(DecimalToString(DecimalFromBox(costsOverlayTextBox), 15));
             PutNewLine(strBldr);
 
             strBldr.Append(LSTRRESTRIPING.PadRight(40, LCHARSPACE));
-            strBldr.Append(CDTS(DFTB(costsRestrippingOnceTextBox), 15));
+            strBldr.Append(DecimalToString(DecimalFromBox(costsRestrippingOnceTextBox), 15));
             PutNewLine(strBldr);
 
             // This marker line separates the first page from the second in the report text.
@@ -237,7 +237,7 @@ namespace BRALAVEX.PavementAnalysis
             PutNewLine(strBldr);
 
             strBldr.Append(LSTRINTERESTRATE);
-            strBldr.Append(CDTS(DFTB(ratesAnnualTextBox), 10));
+            strBldr.Append(DecimalToString(DecimalFromBox(ratesAnnualTextBox), 10));
             strBldr.Append(LSTRPERCENT.PadRight(32, LCHARSPACE));
             strBldr.Append(LSTRDATE);
             // The second page shows today's date, while the first page shows the project date from
@@ -246,7 +246,7 @@ namespace BRALAVEX.PavementAnalysis
             PutNewLine(strBldr);
 
             strBldr.Append(LSTRINFLATIONRATE);
-            strBldr.Append(CDTS(DFTB(ratesInflationTextBox), 10));
+            strBldr.Append(DecimalToString(DecimalFromBox(ratesInflationTextBox), 10));
             strBldr.Append(LSTRPERCENT);
             PutNewLine(strBldr);
 
@@ -348,10 +348,10 @@ namespace BRALAVEX.PavementAnalysis
             // Curb length times curb width / 12 is added as extra area. For example, 300 ft * 6 /
             // 12 = 150 added to the lot figure. The result is rounded to a whole number before it
             // is displayed or divided.
-            tMaxBaseAreaSquareYards = DFTB(carLotTextBox) + (DFTB(carCurbLnFtTextBox) * DFTB(curbWidthComboBox) / 12);
+            tMaxBaseAreaSquareYards = DecimalFromBox(carLotTextBox) + (DecimalFromBox(carCurbLnFtTextBox) * DecimalFromBox(curbWidthComboBox) / 12);
             tMaxBaseAreaSquareYards = Math.Round(tMaxBaseAreaSquareYards, 0);
 
-            tMaxDriveAreaSquareYards = DFTB(driveLotTextBox) + (DFTB(driveCurbTextBox) * DFTB(curbWidthComboBox) / 12);
+            tMaxDriveAreaSquareYards = DecimalFromBox(driveLotTextBox) + (DecimalFromBox(driveCurbTextBox) * DecimalFromBox(curbWidthComboBox) / 12);
             tMaxDriveAreaSquareYards = Math.Round(tMaxDriveAreaSquareYards, 0);
 
             // The overall figure is the sum of the already rounded parts, so the three displayed
@@ -388,7 +388,7 @@ namespace BRALAVEX.PavementAnalysis
 
             // The strength text and both thickness values share one width so they line up in the
             // same column.
-            tMaxLen = GetLongestLength(compStrComboBox.Text, DFTB(ACIThicknessParkingTextBox).ToString(LSTR_N_FORMAT), DFTB(ACIThicknessDrivingTextBox).ToString(LSTR_N_FORMAT));
+            tMaxLen = GetLongestLength(compStrComboBox.Text, DecimalFromBox(ACIThicknessParkingTextBox).ToString(LSTR_N_FORMAT), DecimalFromBox(ACIThicknessDrivingTextBox).ToString(LSTR_N_FORMAT));
             tempStr = "";
             for (int x = 1; x <= (tMaxLen - compStrComboBox.Text.Length); x++)
             {
@@ -397,7 +397,7 @@ namespace BRALAVEX.PavementAnalysis
             ACICostSummaryRichTextBox.Rtf = ACICostSummaryRichTextBox.Rtf.Replace("**ConcreteStrength**", tempStr + compStrComboBox.Text);
             // Thickness under 4 fills the warning token. Otherwise the token is replaced with
             // empty text so it never shows in the report.
-            if (DFTB(ACIThicknessParkingTextBox) < 4)
+            if (DecimalFromBox(ACIThicknessParkingTextBox) < 4)
             {
                 ACICostSummaryRichTextBox.Rtf = ACICostSummaryRichTextBox.Rtf.Replace("**CWarn**", "Warning");
             }
@@ -406,42 +406,42 @@ namespace BRALAVEX.PavementAnalysis
                 ACICostSummaryRichTextBox.Rtf = ACICostSummaryRichTextBox.Rtf.Replace("**CWarn**", "");
             }
             tempStr = "";
-            for (int x = 1; x <= (tMaxLen - DFTB(ACIThicknessParkingTextBox).ToString(LSTR_N_FORMAT).Length); x++)
+            for (int x = 1; x <= (tMaxLen - DecimalFromBox(ACIThicknessParkingTextBox).ToString(LSTR_N_FORMAT).Length); x++)
             {
                 tempStr += " ";
             }
-            ACICostSummaryRichTextBox.Rtf = ACICostSummaryRichTextBox.Rtf.Replace("**CarConcreteThickness**", tempStr + DFTB(ACIThicknessParkingTextBox).ToString(LSTR_N_FORMAT));
-            ACICostSummaryRichTextBox.Rtf = ACICostSummaryRichTextBox.Rtf.Replace("**CarSN**", DFTB(ACIStructuralParkingTextBox).ToString(LSTR_N_FORMAT) + " SN");
-            ACICostSummaryRichTextBox.Rtf = ACICostSummaryRichTextBox.Rtf.Replace("**DriveSN**", DFTB(ACIStructuralDrivingTextBox).ToString(LSTR_N_FORMAT) + " SN");
-            if (DFTB(ACIThicknessDrivingTextBox) < 4) ACICostSummaryRichTextBox.Rtf = ACICostSummaryRichTextBox.Rtf.Replace("**DWarn**", "Warning");
+            ACICostSummaryRichTextBox.Rtf = ACICostSummaryRichTextBox.Rtf.Replace("**CarConcreteThickness**", tempStr + DecimalFromBox(ACIThicknessParkingTextBox).ToString(LSTR_N_FORMAT));
+            ACICostSummaryRichTextBox.Rtf = ACICostSummaryRichTextBox.Rtf.Replace("**CarSN**", DecimalFromBox(ACIStructuralParkingTextBox).ToString(LSTR_N_FORMAT) + " SN");
+            ACICostSummaryRichTextBox.Rtf = ACICostSummaryRichTextBox.Rtf.Replace("**DriveSN**", DecimalFromBox(ACIStructuralDrivingTextBox).ToString(LSTR_N_FORMAT) + " SN");
+            if (DecimalFromBox(ACIThicknessDrivingTextBox) < 4) ACICostSummaryRichTextBox.Rtf = ACICostSummaryRichTextBox.Rtf.Replace("**DWarn**", "Warning");
             else ACICostSummaryRichTextBox.Rtf = ACICostSummaryRichTextBox.Rtf.Replace("**DWarn**", "");
             tempStr = "";
-            for (int x = 1; x <= (tMaxLen - DFTB(ACIThicknessDrivingTextBox).ToString(LSTR_N_FORMAT).Length); x++)
+            for (int x = 1; x <= (tMaxLen - DecimalFromBox(ACIThicknessDrivingTextBox).ToString(LSTR_N_FORMAT).Length); x++)
             {
                 tempStr += " ";
             }
-            ACICostSummaryRichTextBox.Rtf = ACICostSummaryRichTextBox.Rtf.Replace("**DriveConcreteThickness**", tempStr + DFTB(ACIThicknessDrivingTextBox).ToString(LSTR_N_FORMAT));
+            ACICostSummaryRichTextBox.Rtf = ACICostSummaryRichTextBox.Rtf.Replace("**DriveConcreteThickness**", tempStr + DecimalFromBox(ACIThicknessDrivingTextBox).ToString(LSTR_N_FORMAT));
 
             // Concrete cost is the area times the thickness times the per-square-yard-inch price.
             // It adds placement over the same area times 9 and integral curb per linear foot. The
             // total is rounded to whole currency so the padded column matches the values summed
             // below.
-            calculatedMaxBaseAreaCost = (DFTB(carLotSqYrdTextBox) + DFTB(carCurbSqYdsTextBox)) *
-                                            DFTB(ACIThicknessParkingTextBox) *
-                                            DFTB(costsConcreteSqYdInTextBox) +
-                                            ((DFTB(carLotSqYrdTextBox) + DFTB(carCurbSqYdsTextBox)) *
-                                            DFTB(costsPlaceTextBox) * 9) +
-                                            (DFTB(costsIntegralCurbTextBox) *
-                                            DFTB(carCurbLnFtTextBox));
+            calculatedMaxBaseAreaCost = (DecimalFromBox(carLotSqYrdTextBox) + DecimalFromBox(carCurbSqYdsTextBox)) *
+                                            DecimalFromBox(ACIThicknessParkingTextBox) *
+                                            DecimalFromBox(costsConcreteSqYdInTextBox) +
+                                            ((DecimalFromBox(carLotSqYrdTextBox) + DecimalFromBox(carCurbSqYdsTextBox)) *
+                                            DecimalFromBox(costsPlaceTextBox) * 9) +
+                                            (DecimalFromBox(costsIntegralCurbTextBox) *
+                                            DecimalFromBox(carCurbLnFtTextBox));
             calculatedMaxBaseAreaCost = Math.Round(calculatedMaxBaseAreaCost, 0);
 
-            calculatedMaxDriveAreaCost = ((DFTB(driveSqYdsTextBox) + DFTB(driveCurbSqYdsTextBox)) *
-                                          DFTB(ACIThicknessDrivingTextBox) *
-                                          DFTB(costsConcreteSqYdInTextBox)) +
-                                          ((DFTB(driveSqYdsTextBox) + DFTB(driveCurbSqYdsTextBox)) *
-                                          DFTB(costsPlaceTextBox) * 9) +
-                                          (DFTB(costsIntegralCurbTextBox) *
-                                          DFTB(driveCurbTextBox));
+            calculatedMaxDriveAreaCost = ((DecimalFromBox(driveSqYdsTextBox) + DecimalFromBox(driveCurbSqYdsTextBox)) *
+                                          DecimalFromBox(ACIThicknessDrivingTextBox) *
+                                          DecimalFromBox(costsConcreteSqYdInTextBox)) +
+                                          ((DecimalFromBox(driveSqYdsTextBox) + DecimalFromBox(driveCurbSqYdsTextBox)) *
+                                          DecimalFromBox(costsPlaceTextBox) * 9) +
+                                          (DecimalFromBox(costsIntegralCurbTextBox) *
+                                          DecimalFromBox(driveCurbTextBox));
             calculatedMaxDriveAreaCost = Math.Round(calculatedMaxDriveAreaCost, 0);
 
             // Built from the rounded area costs, so the total equals the two displayed lines.
@@ -503,10 +503,10 @@ namespace BRALAVEX.PavementAnalysis
 
             // Annual concrete maintenance is charged over the car and drive areas together at one
             // rate, then rounded to whole currency.
-            calculatedMaxBaseAreaAnnualMaintenanceCost = (DFTB(carLotSqYrdTextBox) + DFTB(carCurbSqYdsTextBox) + DFTB(driveSqYdsTextBox) + DFTB(driveCurbSqYdsTextBox)) * DFTB(costsMaintenanceConcreteTextBox);
+            calculatedMaxBaseAreaAnnualMaintenanceCost = (DecimalFromBox(carLotSqYrdTextBox) + DecimalFromBox(carCurbSqYdsTextBox) + DecimalFromBox(driveSqYdsTextBox) + DecimalFromBox(driveCurbSqYdsTextBox)) * DecimalFromBox(costsMaintenanceConcreteTextBox);
             calculatedMaxBaseAreaAnnualMaintenanceCost = Math.Round(calculatedMaxBaseAreaAnnualMaintenanceCost, 0);
 
-            calculatedMaxBaseAreaResealForJointsCost = DFTB(costsCleanResealTextBox);
+            calculatedMaxBaseAreaResealForJointsCost = DecimalFromBox(costsCleanResealTextBox);
             calculatedMaxBaseAreaResealForJointsCost = Math.Round(calculatedMaxBaseAreaResealForJointsCost, 2);
 
             int l1;
@@ -533,8 +533,8 @@ namespace BRALAVEX.PavementAnalysis
             }
             ACICostSummaryRichTextBox.Rtf = ACICostSummaryRichTextBox.Rtf.Replace("**ResealJointsCost**", tempStr + calculatedMaxBaseAreaResealForJointsCost.ToString(LSTR_N_FORMAT));
 
-            ACICostSummaryRichTextBox.Rtf = ACICostSummaryRichTextBox.Rtf.Replace("**InterestRate**", DFTB(ratesAnnualTextBox).ToString(LSTR_N_FORMAT));
-            ACICostSummaryRichTextBox.Rtf = ACICostSummaryRichTextBox.Rtf.Replace("**InflationRate**", DFTB(ratesInflationTextBox).ToString(LSTR_N_FORMAT));
+            ACICostSummaryRichTextBox.Rtf = ACICostSummaryRichTextBox.Rtf.Replace("**InterestRate**", DecimalFromBox(ratesAnnualTextBox).ToString(LSTR_N_FORMAT));
+            ACICostSummaryRichTextBox.Rtf = ACICostSummaryRichTextBox.Rtf.Replace("**InflationRate**", DecimalFromBox(ratesInflationTextBox).ToString(LSTR_N_FORMAT));
             ACICostSummaryRichTextBox.Rtf = ACICostSummaryRichTextBox.Rtf.Replace("**ServiceLife**", ratesServiceLifeTextBox.Text);
             // The ownership total comes from MaintenanceCost_Calculate, using the concrete
             // interval type and the overall initial cost, the maintenance cost and the joint

@@ -63,7 +63,7 @@ using AxMSChart20Lib;
 			this.ExistingDesignCostSummaryRichTextBox.Rtf = ExistingDesignCostSummaryRichTextBox.Rtf.Replace("**Date**", this.projectDateTimePicker.Text);
 
 			//find total SqFt for both Car LOt and Drive
-			decTotalLotSQFt = DFTB(this.carLotTextBox) + DFTB(this.carCurbLnFtTextBox) * DFTB(this.curbWidthComboBox) / 12;
+			decTotalLotSQFt = DecimalFromBox(this.carLotTextBox) + DecimalFromBox(this.carCurbLnFtTextBox) * DecimalFromBox(this.curbWidthComboBox) / 12;
 			// Curb width is in inches, so /12 turns it into feet before it is multiplied by the
 			// curb's linear feet. For example, 200 ft of curb at 6 in gives 100 sq ft. The area is
 			// rounded to whole square feet here, and every per-square-foot and maintenance figure
@@ -71,7 +71,7 @@ using AxMSChart20Lib;
 			decTotalLotSQFt = Math.Round(decTotalLotSQFt, 0);
 
 			// Drive area is built the same way as the lot area, using the same curb width.
-			decTotalDriveSQFt = DFTB(this.driveLotTextBox) + DFTB(this.driveCurbTextBox) * DFTB(this.curbWidthComboBox) / 12;
+			decTotalDriveSQFt = DecimalFromBox(this.driveLotTextBox) + DecimalFromBox(this.driveCurbTextBox) * DecimalFromBox(this.curbWidthComboBox) / 12;
 			decTotalDriveSQFt = Math.Round(decTotalDriveSQFt, 0);
 
 			decTotalSQFt = decTotalLotSQFt + decTotalDriveSQFt;
@@ -116,31 +116,31 @@ using AxMSChart20Lib;
 			// decTotalSQFt is reused from here on as a total thickness in inches, not an area. The
 			// area total was already written to **TSQFt**, and later cost steps use
 			// decTotalLotSQFt and decTotalDriveSQFt instead.
-			decTotalSQFt = DFTB(specsCarSurfaceInchesTextBox) + DFTB(specsCarBaseInchesTextBox) + DFTB(specsCarStoneInchesTextBox);
-			recPadFactor = GetLongestLength(DFTB(specsCarSurfaceInchesTextBox).ToString(this.LSTR_N_FORMAT), DFTB(specsCarBaseInchesTextBox).ToString(this.LSTR_N_FORMAT), DFTB(specsCarStoneInchesTextBox).ToString(this.LSTR_N_FORMAT), decTotalSQFt.ToString(this.LSTR_N_FORMAT));
+			decTotalSQFt = DecimalFromBox(specsCarSurfaceInchesTextBox) + DecimalFromBox(specsCarBaseInchesTextBox) + DecimalFromBox(specsCarStoneInchesTextBox);
+			recPadFactor = GetLongestLength(DecimalFromBox(specsCarSurfaceInchesTextBox).ToString(this.LSTR_N_FORMAT), DecimalFromBox(specsCarBaseInchesTextBox).ToString(this.LSTR_N_FORMAT), DecimalFromBox(specsCarStoneInchesTextBox).ToString(this.LSTR_N_FORMAT), decTotalSQFt.ToString(this.LSTR_N_FORMAT));
 
 			strPad = "";
-			for(int cnt = 1; cnt <= recPadFactor - DFTB(specsCarSurfaceInchesTextBox).ToString(this.LSTR_N_FORMAT).Length; cnt++)
+			for(int cnt = 1; cnt <= recPadFactor - DecimalFromBox(specsCarSurfaceInchesTextBox).ToString(this.LSTR_N_FORMAT).Length; cnt++)
 			{
 				strPad = strPad + " ";
 			}
-			this.ExistingDesignCostSummaryRichTextBox.Rtf = ExistingDesignCostSummaryRichTextBox.Rtf.Replace("**CAThick**", strPad + DFTB(specsCarSurfaceInchesTextBox).ToString(this.LSTR_N_FORMAT));
+			this.ExistingDesignCostSummaryRichTextBox.Rtf = ExistingDesignCostSummaryRichTextBox.Rtf.Replace("**CAThick**", strPad + DecimalFromBox(specsCarSurfaceInchesTextBox).ToString(this.LSTR_N_FORMAT));
 
 
 			strPad = "";
-			for(int cnt = 1; cnt <= recPadFactor - DFTB(specsCarBaseInchesTextBox).ToString(this.LSTR_N_FORMAT).Length; cnt++)
+			for(int cnt = 1; cnt <= recPadFactor - DecimalFromBox(specsCarBaseInchesTextBox).ToString(this.LSTR_N_FORMAT).Length; cnt++)
 			{
 				strPad = strPad + " ";;
 			}
-			this.ExistingDesignCostSummaryRichTextBox.Rtf = ExistingDesignCostSummaryRichTextBox.Rtf.Replace("**CBThick**", strPad + DFTB(specsCarBaseInchesTextBox).ToString(this.LSTR_N_FORMAT));
+			this.ExistingDesignCostSummaryRichTextBox.Rtf = ExistingDesignCostSummaryRichTextBox.Rtf.Replace("**CBThick**", strPad + DecimalFromBox(specsCarBaseInchesTextBox).ToString(this.LSTR_N_FORMAT));
 
 
 			strPad = "";
-			for(int cnt = 1; cnt <= recPadFactor - DFTB(specsCarStoneInchesTextBox).ToString(this.LSTR_N_FORMAT).Length; cnt++)
+			for(int cnt = 1; cnt <= recPadFactor - DecimalFromBox(specsCarStoneInchesTextBox).ToString(this.LSTR_N_FORMAT).Length; cnt++)
 			{
 				strPad = strPad + " ";;
 			}
-			this.ExistingDesignCostSummaryRichTextBox.Rtf = ExistingDesignCostSummaryRichTextBox.Rtf.Replace("**COThick**", strPad + DFTB(specsCarStoneInchesTextBox).ToString(this.LSTR_N_FORMAT));
+			this.ExistingDesignCostSummaryRichTextBox.Rtf = ExistingDesignCostSummaryRichTextBox.Rtf.Replace("**COThick**", strPad + DecimalFromBox(specsCarStoneInchesTextBox).ToString(this.LSTR_N_FORMAT));
 
 
 			strPad = "";
@@ -154,35 +154,35 @@ using AxMSChart20Lib;
 
 
 			// Drive thicknesses get their own pad width, separate from the car lot column above.
-			decTotalSQFt = DFTB(specsDriveSurfaceInchesTextBox) + DFTB(specsDriveBaseInchesTextBox) + DFTB(specsDriveStoneInchesTextBox);
-			recPadFactor = GetLongestLength(DFTB(specsDriveSurfaceInchesTextBox).ToString(this.LSTR_N_FORMAT), DFTB(specsDriveBaseInchesTextBox).ToString(this.LSTR_N_FORMAT), DFTB(specsDriveStoneInchesTextBox).ToString(this.LSTR_N_FORMAT), decTotalSQFt.ToString(this.LSTR_N_FORMAT));
+			decTotalSQFt = DecimalFromBox(specsDriveSurfaceInchesTextBox) + DecimalFromBox(specsDriveBaseInchesTextBox) + DecimalFromBox(specsDriveStoneInchesTextBox);
+			recPadFactor = GetLongestLength(DecimalFromBox(specsDriveSurfaceInchesTextBox).ToString(this.LSTR_N_FORMAT), DecimalFromBox(specsDriveBaseInchesTextBox).ToString(this.LSTR_N_FORMAT), DecimalFromBox(specsDriveStoneInchesTextBox).ToString(this.LSTR_N_FORMAT), decTotalSQFt.ToString(this.LSTR_N_FORMAT));
 
 			strPad = "";
-			for(int cnt = 1; cnt <= recPadFactor - DFTB(specsDriveSurfaceInchesTextBox).ToString(this.LSTR_N_FORMAT).Length; cnt++)
+			for(int cnt = 1; cnt <= recPadFactor - DecimalFromBox(specsDriveSurfaceInchesTextBox).ToString(this.LSTR_N_FORMAT).Length; cnt++)
 			{
 				strPad = strPad + " ";
 			}
 
-			this.ExistingDesignCostSummaryRichTextBox.Rtf = ExistingDesignCostSummaryRichTextBox.Rtf.Replace("**DAThick**", strPad + DFTB(specsDriveSurfaceInchesTextBox).ToString(this.LSTR_N_FORMAT));
+			this.ExistingDesignCostSummaryRichTextBox.Rtf = ExistingDesignCostSummaryRichTextBox.Rtf.Replace("**DAThick**", strPad + DecimalFromBox(specsDriveSurfaceInchesTextBox).ToString(this.LSTR_N_FORMAT));
 
 
 			strPad = "";
-			for(int cnt = 1; cnt <= recPadFactor - DFTB(specsDriveBaseInchesTextBox).ToString(this.LSTR_N_FORMAT).Length; cnt++)
+			for(int cnt = 1; cnt <= recPadFactor - DecimalFromBox(specsDriveBaseInchesTextBox).ToString(this.LSTR_N_FORMAT).Length; cnt++)
 			{
 				strPad = strPad + " ";;
 			}
 
-			this.ExistingDesignCostSummaryRichTextBox.Rtf = ExistingDesignCostSummaryRichTextBox.Rtf.Replace("**DBThick**", strPad + DFTB(specsDriveBaseInchesTextBox).ToString(this.LSTR_N_FORMAT));
+			this.ExistingDesignCostSummaryRichTextBox.Rtf = ExistingDesignCostSummaryRichTextBox.Rtf.Replace("**DBThick**", strPad + DecimalFromBox(specsDriveBaseInchesTextBox).ToString(this.LSTR_N_FORMAT));
 
 
 
 			strPad = "";
-			for(int cnt = 1; cnt <= recPadFactor - DFTB(specsDriveStoneInchesTextBox).ToString(this.LSTR_N_FORMAT).Length; cnt++)
+			for(int cnt = 1; cnt <= recPadFactor - DecimalFromBox(specsDriveStoneInchesTextBox).ToString(this.LSTR_N_FORMAT).Length; cnt++)
 			{
 				strPad = strPad + " ";;
 			}
 
-			this.ExistingDesignCostSummaryRichTextBox.Rtf = ExistingDesignCostSummaryRichTextBox.Rtf.Replace("**DOThick**", strPad + DFTB(specsDriveStoneInchesTextBox).ToString(this.LSTR_N_FORMAT));
+			this.ExistingDesignCostSummaryRichTextBox.Rtf = ExistingDesignCostSummaryRichTextBox.Rtf.Replace("**DOThick**", strPad + DecimalFromBox(specsDriveStoneInchesTextBox).ToString(this.LSTR_N_FORMAT));
 
 
 			strPad = "";
@@ -195,15 +195,15 @@ using AxMSChart20Lib;
 
 
 			// Structural numbers are written with an " SN" suffix and no column padding.
-			this.ExistingDesignCostSummaryRichTextBox.Rtf = ExistingDesignCostSummaryRichTextBox.Rtf.Replace("**CarSN**", DFTB(specsCarStructuralTextBox).ToString(this.LSTR_N_FORMAT) + " SN");
-			this.ExistingDesignCostSummaryRichTextBox.Rtf = ExistingDesignCostSummaryRichTextBox.Rtf.Replace("**DriveSN**", DFTB(specsDriveStructuralTextBox).ToString(this.LSTR_N_FORMAT) + " SN");
+			this.ExistingDesignCostSummaryRichTextBox.Rtf = ExistingDesignCostSummaryRichTextBox.Rtf.Replace("**CarSN**", DecimalFromBox(specsCarStructuralTextBox).ToString(this.LSTR_N_FORMAT) + " SN");
+			this.ExistingDesignCostSummaryRichTextBox.Rtf = ExistingDesignCostSummaryRichTextBox.Rtf.Replace("**DriveSN**", DecimalFromBox(specsDriveStructuralTextBox).ToString(this.LSTR_N_FORMAT) + " SN");
 			
 			//do pad padding before doing replacements
-			recPadFactor = GetLongestLength(DFTB(equivalentCarThicknessTextBox).ToString(this.LSTR_N_FORMAT), DFTB(BaseCourseThicknessCarTextBox).ToString(this.LSTR_N_FORMAT));
+			recPadFactor = GetLongestLength(DecimalFromBox(equivalentCarThicknessTextBox).ToString(this.LSTR_N_FORMAT), DecimalFromBox(BaseCourseThicknessCarTextBox).ToString(this.LSTR_N_FORMAT));
 
 			// A car-lot equivalent thickness under 4 inches fills the **CWarn** slot with
 			// "Warning". Otherwise the slot is cleared, so the placeholder text never shows.
-			if (DFTB(equivalentCarThicknessTextBox) < 4)
+			if (DecimalFromBox(equivalentCarThicknessTextBox) < 4)
 			{
 				this.ExistingDesignCostSummaryRichTextBox.Rtf = ExistingDesignCostSummaryRichTextBox.Rtf.Replace("**CWarn**", "Warning");
 			} 
@@ -213,27 +213,27 @@ using AxMSChart20Lib;
 			}
 
 			strPad = "";
-			for(int cnt = 1; cnt <= recPadFactor - DFTB(equivalentCarThicknessTextBox).ToString(this.LSTR_N_FORMAT).Length; cnt++)
+			for(int cnt = 1; cnt <= recPadFactor - DecimalFromBox(equivalentCarThicknessTextBox).ToString(this.LSTR_N_FORMAT).Length; cnt++)
 			{
 				strPad = strPad + " ";
 			}
 
-			this.ExistingDesignCostSummaryRichTextBox.Rtf = ExistingDesignCostSummaryRichTextBox.Rtf.Replace("**CACThickness**", strPad + DFTB(equivalentCarThicknessTextBox).ToString(this.LSTR_N_FORMAT));
+			this.ExistingDesignCostSummaryRichTextBox.Rtf = ExistingDesignCostSummaryRichTextBox.Rtf.Replace("**CACThickness**", strPad + DecimalFromBox(equivalentCarThicknessTextBox).ToString(this.LSTR_N_FORMAT));
 			
 
 			strPad = "";
-			for(int cnt = 1; cnt <= recPadFactor - DFTB(BaseCourseThicknessCarTextBox).ToString(this.LSTR_N_FORMAT).Length; cnt++)
+			for(int cnt = 1; cnt <= recPadFactor - DecimalFromBox(BaseCourseThicknessCarTextBox).ToString(this.LSTR_N_FORMAT).Length; cnt++)
 			{
 				strPad = strPad + " ";
 			}
-			this.ExistingDesignCostSummaryRichTextBox.Rtf = ExistingDesignCostSummaryRichTextBox.Rtf.Replace("**CACBaseThick**", strPad + DFTB(BaseCourseThicknessCarTextBox).ToString(this.LSTR_N_FORMAT));
+			this.ExistingDesignCostSummaryRichTextBox.Rtf = ExistingDesignCostSummaryRichTextBox.Rtf.Replace("**CACBaseThick**", strPad + DecimalFromBox(BaseCourseThicknessCarTextBox).ToString(this.LSTR_N_FORMAT));
 
 			//do pad padding before doing replacements
-			recPadFactor = GetLongestLength(DFTB(equivalentDriveThicknessTextBox).ToString(this.LSTR_N_FORMAT), DFTB(BaseCourseThicknessDriveTextBox).ToString(this.LSTR_N_FORMAT));
+			recPadFactor = GetLongestLength(DecimalFromBox(equivalentDriveThicknessTextBox).ToString(this.LSTR_N_FORMAT), DecimalFromBox(BaseCourseThicknessDriveTextBox).ToString(this.LSTR_N_FORMAT));
 
 
 			// The same under-4-inch rule applies to the drive equivalent thickness.
-			if (DFTB(equivalentDriveThicknessTextBox) < 4)
+			if (DecimalFromBox(equivalentDriveThicknessTextBox) < 4)
 			{
 				this.ExistingDesignCostSummaryRichTextBox.Rtf = ExistingDesignCostSummaryRichTextBox.Rtf.Replace("**DWarn**", "Warning");
 			} 
@@ -243,32 +243,32 @@ using AxMSChart20Lib;
 			}
 
 			strPad = "";
-			for(int cnt = 1; cnt <= recPadFactor - DFTB(equivalentDriveThicknessTextBox).ToString(this.LSTR_N_FORMAT).Length; cnt++)
+			for(int cnt = 1; cnt <= recPadFactor - DecimalFromBox(equivalentDriveThicknessTextBox).ToString(this.LSTR_N_FORMAT).Length; cnt++)
 			{
 				strPad = strPad + " ";
 			}
 
-			this.ExistingDesignCostSummaryRichTextBox.Rtf = ExistingDesignCostSummaryRichTextBox.Rtf.Replace("**DACThickness**", strPad + DFTB(equivalentDriveThicknessTextBox).ToString(this.LSTR_N_FORMAT));
+			this.ExistingDesignCostSummaryRichTextBox.Rtf = ExistingDesignCostSummaryRichTextBox.Rtf.Replace("**DACThickness**", strPad + DecimalFromBox(equivalentDriveThicknessTextBox).ToString(this.LSTR_N_FORMAT));
 			// The drive base name comes from a text box, not from the combo box used for the car
 			// lot types.
 			this.ExistingDesignCostSummaryRichTextBox.Rtf = ExistingDesignCostSummaryRichTextBox.Rtf.Replace("**DACBaseName**", this.specsDriveStoneTextBox.Text);
 			strPad = "";
-			for(int cnt = 1; cnt <= recPadFactor - DFTB(BaseCourseThicknessDriveTextBox).ToString(this.LSTR_N_FORMAT).Length; cnt++)
+			for(int cnt = 1; cnt <= recPadFactor - DecimalFromBox(BaseCourseThicknessDriveTextBox).ToString(this.LSTR_N_FORMAT).Length; cnt++)
 			{
 				strPad = strPad + " ";
 			}
-			this.ExistingDesignCostSummaryRichTextBox.Rtf = ExistingDesignCostSummaryRichTextBox.Rtf.Replace("**DACBaseThick**", strPad + DFTB(BaseCourseThicknessDriveTextBox).ToString(this.LSTR_N_FORMAT));
+			this.ExistingDesignCostSummaryRichTextBox.Rtf = ExistingDesignCostSummaryRichTextBox.Rtf.Replace("**DACBaseThick**", strPad + DecimalFromBox(BaseCourseThicknessDriveTextBox).ToString(this.LSTR_N_FORMAT));
 
 
 
 			//calculate costs
 			if (this.specsCarStoneComboBox.SelectedIndex < 2)
 			{
-				decectAggregateBaseCost = DFTB(costsAggregateBaseSqYdInTextBox);
+				decectAggregateBaseCost = DecimalFromBox(costsAggregateBaseSqYdInTextBox);
 			} 
 			else 
 			{
-				decectAggregateBaseCost = DFTB(costsStabilizedSoilTextBox);
+				decectAggregateBaseCost = DecimalFromBox(costsStabilizedSoilTextBox);
 			}
 
 			// Each asphalt layer is inches / 12 times square feet, which gives cubic feet. That is
@@ -276,18 +276,18 @@ using AxMSChart20Lib;
 			// applied. For example, 2 in over 9,000 sq ft is 1,500 cu ft. The "other" layer is
 			// priced as inches times square yards times the rate. Curb is priced per linear foot.
 			// These use the lot box area, which does not include the curb strip.
-			decCarPortionExistingDesign = (DFTB(this.specsCarSurfaceInchesTextBox) / 12 * DFTB(this.carLotTextBox)  * this.asphSurfaceCourse / 2000 * DFTB(costsSurfaceAsphaltTextBox)) //surface 
-				+ ( DFTB(specsCarBaseInchesTextBox) / 12 * DFTB(this.carLotTextBox)  * this.asphBaseCourse / 2000 * DFTB(costsBlackBaseTextBox)) // base 
-				+ (DFTB(specsCarStoneInchesTextBox) * DFTB(carLotSqYrdTextBox) * decectAggregateBaseCost) //other
-				+ (DFTB(carCurbLnFtTextBox) * DFTB(this.costsConcreteCurbTextBox)); //curb
+			decCarPortionExistingDesign = (DecimalFromBox(this.specsCarSurfaceInchesTextBox) / 12 * DecimalFromBox(this.carLotTextBox)  * this.asphSurfaceCourse / 2000 * DecimalFromBox(costsSurfaceAsphaltTextBox)) //surface 
+				+ ( DecimalFromBox(specsCarBaseInchesTextBox) / 12 * DecimalFromBox(this.carLotTextBox)  * this.asphBaseCourse / 2000 * DecimalFromBox(costsBlackBaseTextBox)) // base 
+				+ (DecimalFromBox(specsCarStoneInchesTextBox) * DecimalFromBox(carLotSqYrdTextBox) * decectAggregateBaseCost) //other
+				+ (DecimalFromBox(carCurbLnFtTextBox) * DecimalFromBox(this.costsConcreteCurbTextBox)); //curb
 
 			decCarPortionExistingDesign = Math.Round(decCarPortionExistingDesign, 2);
 
 			//Total Excavating and Grading is added later
-			decDrivePortionExistingDesign = (DFTB(specsDriveSurfaceInchesTextBox) / 12 * DFTB(driveLotTextBox) * this.asphSurfaceCourse / 2000 * DFTB(costsSurfaceAsphaltTextBox))  //surface 
-				+ (DFTB(specsDriveBaseInchesTextBox) / 12 * DFTB(driveLotTextBox) * this.asphBaseCourse / 2000 * DFTB(costsBlackBaseTextBox)) //base
-				+ (DFTB(specsDriveStoneInchesTextBox) * DFTB(driveSqYdsTextBox) * decectAggregateBaseCost) // other
-				+ (DFTB(driveCurbTextBox)* DFTB(this.costsConcreteCurbTextBox)); //curb
+			decDrivePortionExistingDesign = (DecimalFromBox(specsDriveSurfaceInchesTextBox) / 12 * DecimalFromBox(driveLotTextBox) * this.asphSurfaceCourse / 2000 * DecimalFromBox(costsSurfaceAsphaltTextBox))  //surface 
+				+ (DecimalFromBox(specsDriveBaseInchesTextBox) / 12 * DecimalFromBox(driveLotTextBox) * this.asphBaseCourse / 2000 * DecimalFromBox(costsBlackBaseTextBox)) //base
+				+ (DecimalFromBox(specsDriveStoneInchesTextBox) * DecimalFromBox(driveSqYdsTextBox) * decectAggregateBaseCost) // other
+				+ (DecimalFromBox(driveCurbTextBox)* DecimalFromBox(this.costsConcreteCurbTextBox)); //curb
 
 
 
@@ -296,27 +296,27 @@ using AxMSChart20Lib;
 
 			//Total Excavating and Grading is added later
 
-			decTotalOwnershipCost = decCarPortionExistingDesign + decDrivePortionExistingDesign + DFTB(costsExistingExcvTextBox) + DFTB(costsAddlLightingTextBox);
+			decTotalOwnershipCost = decCarPortionExistingDesign + decDrivePortionExistingDesign + DecimalFromBox(costsExistingExcvTextBox) + DecimalFromBox(costsAddlLightingTextBox);
 
 
 			//do Padding
-			recPadFactor = GetLongestLength(DFTB(costsExistingExcvTextBox).ToString(this.LSTR_N_FORMAT), DFTB(costsAddlLightingTextBox).ToString(this.LSTR_N_FORMAT), decDrivePortionExistingDesign.ToString(this.LSTR_N_FORMAT), decCarPortionExistingDesign.ToString(this.LSTR_N_FORMAT), decTotalOwnershipCost.ToString(this.LSTR_N_FORMAT));
+			recPadFactor = GetLongestLength(DecimalFromBox(costsExistingExcvTextBox).ToString(this.LSTR_N_FORMAT), DecimalFromBox(costsAddlLightingTextBox).ToString(this.LSTR_N_FORMAT), decDrivePortionExistingDesign.ToString(this.LSTR_N_FORMAT), decCarPortionExistingDesign.ToString(this.LSTR_N_FORMAT), decTotalOwnershipCost.ToString(this.LSTR_N_FORMAT));
 
 
 			strPad = "";
-			for(int cnt = 1; cnt <= recPadFactor - DFTB(costsExistingExcvTextBox).ToString(this.LSTR_N_FORMAT).Length; cnt++)
+			for(int cnt = 1; cnt <= recPadFactor - DecimalFromBox(costsExistingExcvTextBox).ToString(this.LSTR_N_FORMAT).Length; cnt++)
 			{
 				strPad = strPad + " ";
 			}
-			this.ExistingDesignCostSummaryRichTextBox.Rtf = ExistingDesignCostSummaryRichTextBox.Rtf.Replace("**ExcavationCost**", strPad + DFTB(costsExistingExcvTextBox).ToString(this.LSTR_N_FORMAT));
+			this.ExistingDesignCostSummaryRichTextBox.Rtf = ExistingDesignCostSummaryRichTextBox.Rtf.Replace("**ExcavationCost**", strPad + DecimalFromBox(costsExistingExcvTextBox).ToString(this.LSTR_N_FORMAT));
 
 
 			strPad = "";
-			for(int cnt = 1; cnt <= recPadFactor - DFTB(costsAddlLightingTextBox).ToString(this.LSTR_N_FORMAT).Length; cnt++)
+			for(int cnt = 1; cnt <= recPadFactor - DecimalFromBox(costsAddlLightingTextBox).ToString(this.LSTR_N_FORMAT).Length; cnt++)
 			{
 				strPad = strPad + " ";
 			}
-			this.ExistingDesignCostSummaryRichTextBox.Rtf = ExistingDesignCostSummaryRichTextBox.Rtf.Replace("**LightingCost**", strPad +  DFTB(costsAddlLightingTextBox).ToString(this.LSTR_N_FORMAT));
+			this.ExistingDesignCostSummaryRichTextBox.Rtf = ExistingDesignCostSummaryRichTextBox.Rtf.Replace("**LightingCost**", strPad +  DecimalFromBox(costsAddlLightingTextBox).ToString(this.LSTR_N_FORMAT));
 
 
 			strPad = "";
@@ -376,7 +376,7 @@ using AxMSChart20Lib;
 			} 
 			else 
 			{
-				decFirstCostPerSQFt = (decCarPortionExistingDesign + decDrivePortionExistingDesign + DFTB(costsExistingExcvTextBox) + DFTB(costsAddlLightingTextBox)) / (decTotalLotSQFt + decTotalDriveSQFt);
+				decFirstCostPerSQFt = (decCarPortionExistingDesign + decDrivePortionExistingDesign + DecimalFromBox(costsExistingExcvTextBox) + DecimalFromBox(costsAddlLightingTextBox)) / (decTotalLotSQFt + decTotalDriveSQFt);
 			}
 
 			decFirstCostPerSQFt = Math.Round(decFirstCostPerSQFt, 2);
@@ -414,15 +414,15 @@ using AxMSChart20Lib;
 			//  Costs
 			//===============================
 
-			decAnnualMaintenanceCost = ((decTotalLotSQFt / 9) + (decTotalDriveSQFt / 9)) * DFTB(costsMaintenanceAsphaltTextBox);
+			decAnnualMaintenanceCost = ((decTotalLotSQFt / 9) + (decTotalDriveSQFt / 9)) * DecimalFromBox(costsMaintenanceAsphaltTextBox);
 			decAnnualMaintenanceCost = Math.Round(decAnnualMaintenanceCost, 2);
 
 			// Seal and overlay are priced on the square-yard boxes, not on the curb-inclusive area
 			// used for maintenance.
-			decSealCost = (DFTB(carLotSqYrdTextBox) + DFTB(driveSqYdsTextBox)) * DFTB(costsSealCoatTextBox);
+			decSealCost = (DecimalFromBox(carLotSqYrdTextBox) + DecimalFromBox(driveSqYdsTextBox)) * DecimalFromBox(costsSealCoatTextBox);
 			decSealCost = Math.Round(decSealCost, 2);
 
-			decOverlayCost = (DFTB(carLotSqYrdTextBox) + DFTB(driveSqYdsTextBox)) * DFTB(costsOverlayTextBox);
+			decOverlayCost = (DecimalFromBox(carLotSqYrdTextBox) + DecimalFromBox(driveSqYdsTextBox)) * DecimalFromBox(costsOverlayTextBox);
 			decOverlayCost = Math.Round(decOverlayCost, 2);
 			// An empty restriping box counts as 0. Any other text goes through Convert.ToDecimal,
 			// which throws on a non-numeric entry; nothing here catches that.
@@ -473,8 +473,8 @@ using AxMSChart20Lib;
 			//=============
 			//  Assumptions
 			//=============
-			this.ExistingDesignCostSummaryRichTextBox.Rtf = ExistingDesignCostSummaryRichTextBox.Rtf.Replace("**InterestRate**", DFTB(this.ratesAnnualTextBox).ToString(this.LSTR_N_FORMAT));
-			this.ExistingDesignCostSummaryRichTextBox.Rtf = ExistingDesignCostSummaryRichTextBox.Rtf.Replace("**InflationRate**", DFTB(this.ratesInflationTextBox).ToString(this.LSTR_N_FORMAT));
+			this.ExistingDesignCostSummaryRichTextBox.Rtf = ExistingDesignCostSummaryRichTextBox.Rtf.Replace("**InterestRate**", DecimalFromBox(this.ratesAnnualTextBox).ToString(this.LSTR_N_FORMAT));
+			this.ExistingDesignCostSummaryRichTextBox.Rtf = ExistingDesignCostSummaryRichTextBox.Rtf.Replace("**InflationRate**", DecimalFromBox(this.ratesInflationTextBox).ToString(this.LSTR_N_FORMAT));
 			// Service life is inserted as typed, with no number formatting.
 			this.ExistingDesignCostSummaryRichTextBox.Rtf = ExistingDesignCostSummaryRichTextBox.Rtf.Replace("**ServiceLife**", this.ratesServiceLifeTextBox.Text);
 			//=============

@@ -39,14 +39,14 @@ namespace BRALAVEX.PavementAnalysis
 			FDACostSummaryRichTextBox.Rtf = FDACostSummaryRichTextBox.Rtf.Replace("**Date**", projectDateTimePicker.Text.ToString());
 
 			// Car parking lot
-			carLotAreaSqFt = DFTB(carLotTextBox) + DFTB(carCurbLnFtTextBox) * DFTB(curbWidthComboBox) / 12;
+			carLotAreaSqFt = DecimalFromBox(carLotTextBox) + DecimalFromBox(carCurbLnFtTextBox) * DecimalFromBox(curbWidthComboBox) / 12;
 			// Curb length is in linear feet and curb width in inches, so width/12 gives the curb
 			// strip in square feet. With 100 ft of curb 6 in wide, that adds 50 sq ft to the lot
 			// area.
 			carLotAreaSqFt = Decimal.Round(carLotAreaSqFt, 0);
 
 			// Truck-trailer driveway
-			driveAreaSqFt = DFTB(driveLotTextBox) + DFTB(driveCurbTextBox) * DFTB(curbWidthComboBox) / 12;
+			driveAreaSqFt = DecimalFromBox(driveLotTextBox) + DecimalFromBox(driveCurbTextBox) * DecimalFromBox(curbWidthComboBox) / 12;
 			driveAreaSqFt = Decimal.Round(driveAreaSqFt, 0);
 
 			// Total 
@@ -78,24 +78,24 @@ namespace BRALAVEX.PavementAnalysis
 			FDACostSummaryRichTextBox.Rtf = FDACostSummaryRichTextBox.Rtf.Replace("**TSQFt**", strFormat + totalSqFt.ToString(this.LSTR_STD_FORMAT));
 			
 			// compute thickness
-			totalDepth = DFTB(depthSurfaceParkingTextBox) + DFTB(depthBaseParkingTextBox);
+			totalDepth = DecimalFromBox(depthSurfaceParkingTextBox) + DecimalFromBox(depthBaseParkingTextBox);
 			// Surface, base and total depth form their own column, so padding is measured against
 			// these three only, not the areas above.
-			longestLen = GetLongestLength(totalDepth.ToString(this.LSTR_N_FORMAT), DFTB(depthBaseParkingTextBox).ToString(this.LSTR_N_FORMAT), DFTB(depthSurfaceParkingTextBox).ToString(this.LSTR_N_FORMAT));
+			longestLen = GetLongestLength(totalDepth.ToString(this.LSTR_N_FORMAT), DecimalFromBox(depthBaseParkingTextBox).ToString(this.LSTR_N_FORMAT), DecimalFromBox(depthSurfaceParkingTextBox).ToString(this.LSTR_N_FORMAT));
 			FDACostSummaryRichTextBox.Rtf = FDACostSummaryRichTextBox.Rtf.Replace("**AType**", fdaSurfaceName.ToString());
 			FDACostSummaryRichTextBox.Rtf = FDACostSummaryRichTextBox.Rtf.Replace("**BType**", fdaBituminousName.ToString());
 
 			// replace asphalt course thickness numbers
 			strFormat = "";
-			for(int i=1; i <= longestLen - DFTB(depthSurfaceParkingTextBox).ToString(this.LSTR_N_FORMAT).Length; i++)
+			for(int i=1; i <= longestLen - DecimalFromBox(depthSurfaceParkingTextBox).ToString(this.LSTR_N_FORMAT).Length; i++)
 			{ strFormat += " "; }
-			FDACostSummaryRichTextBox.Rtf = FDACostSummaryRichTextBox.Rtf.Replace("**CAThick**", strFormat + DFTB(depthSurfaceParkingTextBox).ToString(this.LSTR_N_FORMAT));
+			FDACostSummaryRichTextBox.Rtf = FDACostSummaryRichTextBox.Rtf.Replace("**CAThick**", strFormat + DecimalFromBox(depthSurfaceParkingTextBox).ToString(this.LSTR_N_FORMAT));
 			
 			// replace base course thickness numbers
 			strFormat = "";
-			for(int i=1; i <= longestLen - DFTB(depthBaseParkingTextBox).ToString(this.LSTR_N_FORMAT).Length; i++)
+			for(int i=1; i <= longestLen - DecimalFromBox(depthBaseParkingTextBox).ToString(this.LSTR_N_FORMAT).Length; i++)
 			{ strFormat += " "; }
-			FDACostSummaryRichTextBox.Rtf = FDACostSummaryRichTextBox.Rtf.Replace("**CBThick**", strFormat + DFTB(depthBaseParkingTextBox).ToString(this.LSTR_N_FORMAT));
+			FDACostSummaryRichTextBox.Rtf = FDACostSummaryRichTextBox.Rtf.Replace("**CBThick**", strFormat + DecimalFromBox(depthBaseParkingTextBox).ToString(this.LSTR_N_FORMAT));
 			
 			// replace total course thickness numbers
 			strFormat = "";
@@ -105,20 +105,20 @@ namespace BRALAVEX.PavementAnalysis
 
 			// all drive lot calcs *** NON-Parking Lot calculations *** DOT equivalents
 			// compute thickness
-			totalDepth = DFTB(depthSurfaceDriveTextBox) + DFTB(depthBaseDriveTextBox);
-			longestLen = GetLongestLength(totalDepth.ToString(this.LSTR_N_FORMAT), DFTB(depthSurfaceDriveTextBox).ToString(this.LSTR_N_FORMAT), DFTB(depthBaseDriveTextBox).ToString(this.LSTR_N_FORMAT));
+			totalDepth = DecimalFromBox(depthSurfaceDriveTextBox) + DecimalFromBox(depthBaseDriveTextBox);
+			longestLen = GetLongestLength(totalDepth.ToString(this.LSTR_N_FORMAT), DecimalFromBox(depthSurfaceDriveTextBox).ToString(this.LSTR_N_FORMAT), DecimalFromBox(depthBaseDriveTextBox).ToString(this.LSTR_N_FORMAT));
 
 			// replace asphalt course thickness numbers
 			strFormat = "";
-			for(int i=1; i <= longestLen - DFTB(depthSurfaceDriveTextBox).ToString(this.LSTR_N_FORMAT).Length; i++)
+			for(int i=1; i <= longestLen - DecimalFromBox(depthSurfaceDriveTextBox).ToString(this.LSTR_N_FORMAT).Length; i++)
 			{ strFormat += " "; }
-			FDACostSummaryRichTextBox.Rtf = FDACostSummaryRichTextBox.Rtf.Replace("**DAThick**", strFormat + DFTB(depthSurfaceDriveTextBox).ToString(this.LSTR_N_FORMAT));
+			FDACostSummaryRichTextBox.Rtf = FDACostSummaryRichTextBox.Rtf.Replace("**DAThick**", strFormat + DecimalFromBox(depthSurfaceDriveTextBox).ToString(this.LSTR_N_FORMAT));
 			
 			// replace base course thickness numbers
 			strFormat = "";
-			for(int i=1; i <= longestLen - DFTB(depthBaseDriveTextBox).ToString(this.LSTR_N_FORMAT).Length; i++)
+			for(int i=1; i <= longestLen - DecimalFromBox(depthBaseDriveTextBox).ToString(this.LSTR_N_FORMAT).Length; i++)
 			{ strFormat += " "; }
-			FDACostSummaryRichTextBox.Rtf = FDACostSummaryRichTextBox.Rtf.Replace("**DBThick**", strFormat + DFTB(depthBaseDriveTextBox).ToString(this.LSTR_N_FORMAT));
+			FDACostSummaryRichTextBox.Rtf = FDACostSummaryRichTextBox.Rtf.Replace("**DBThick**", strFormat + DecimalFromBox(depthBaseDriveTextBox).ToString(this.LSTR_N_FORMAT));
 			
 			// replace total course thickness numbers
 			strFormat = "";
@@ -127,18 +127,18 @@ namespace BRALAVEX.PavementAnalysis
 			FDACostSummaryRichTextBox.Rtf = FDACostSummaryRichTextBox.Rtf.Replace("**DTThick**", strFormat + totalDepth.ToString(this.LSTR_N_FORMAT));
 
 			// **both lots** structural numbers
-			FDACostSummaryRichTextBox.Rtf = FDACostSummaryRichTextBox.Rtf.Replace("**CarSN**", DFTB(FDAParkingStructuralNumberTextBox).ToString(this.LSTR_N_FORMAT) + " SN");
+			FDACostSummaryRichTextBox.Rtf = FDACostSummaryRichTextBox.Rtf.Replace("**CarSN**", DecimalFromBox(FDAParkingStructuralNumberTextBox).ToString(this.LSTR_N_FORMAT) + " SN");
 			// The structural numbers are placed without padding, with " SN" appended.
-			FDACostSummaryRichTextBox.Rtf = FDACostSummaryRichTextBox.Rtf.Replace("**DriveSN**", DFTB(FDADriveStructuralNumberTextBox).ToString(this.LSTR_N_FORMAT) + " SN");
+			FDACostSummaryRichTextBox.Rtf = FDACostSummaryRichTextBox.Rtf.Replace("**DriveSN**", DecimalFromBox(FDADriveStructuralNumberTextBox).ToString(this.LSTR_N_FORMAT) + " SN");
 
 			// ==========================================================================
 			// final calculations and top half of component part of summary report
 			// ==========================================================================
 			// calculate unit costs
 			// car A COSTS PER UNIT*** A = 1,B = 0    surface and base costs of car lot
-			function = DFTB(depthSurfaceParkingTextBox)/12 * DFTB(carLotTextBox) * this.asphSurfaceCourse/2000 *  DFTB(costsSurfaceAsphaltTextBox) + 
-				DFTB(depthBaseParkingTextBox)/12 * DFTB(carLotTextBox) * this.asphBaseCourse/2000 * DFTB(costsBlackBaseTextBox) + 
-				DFTB(carCurbLnFtTextBox) * DFTB(costsConcreteCurbTextBox);
+			function = DecimalFromBox(depthSurfaceParkingTextBox)/12 * DecimalFromBox(carLotTextBox) * this.asphSurfaceCourse/2000 *  DecimalFromBox(costsSurfaceAsphaltTextBox) + 
+				DecimalFromBox(depthBaseParkingTextBox)/12 * DecimalFromBox(carLotTextBox) * this.asphBaseCourse/2000 * DecimalFromBox(costsBlackBaseTextBox) + 
+				DecimalFromBox(carCurbLnFtTextBox) * DecimalFromBox(costsConcreteCurbTextBox);
 			// Layer cost is depth in inches /12 times area, which gives cubic feet. That times the
 			// unit-weight field gives pounds, /2000 gives tons, and tons times the per-ton price
 			// gives the cost. Curb cost is added per linear foot. Only the paved lot area is used
@@ -146,35 +146,35 @@ namespace BRALAVEX.PavementAnalysis
 			function = Decimal.Round(function, 2);
 
 			// drive A COSTS PER UNIT*** A = 1,B = 0    surface and base costs of drive lot
-			temp = DFTB(depthSurfaceDriveTextBox)/12 * DFTB(driveLotTextBox) * this.asphSurfaceCourse/2000 *  DFTB(costsSurfaceAsphaltTextBox) + 
-				DFTB(depthBaseDriveTextBox)/12 * DFTB(driveLotTextBox) * this.asphBaseCourse/2000 * DFTB(costsBlackBaseTextBox) + 
-				DFTB(driveCurbTextBox) * DFTB(costsConcreteCurbTextBox);
+			temp = DecimalFromBox(depthSurfaceDriveTextBox)/12 * DecimalFromBox(driveLotTextBox) * this.asphSurfaceCourse/2000 *  DecimalFromBox(costsSurfaceAsphaltTextBox) + 
+				DecimalFromBox(depthBaseDriveTextBox)/12 * DecimalFromBox(driveLotTextBox) * this.asphBaseCourse/2000 * DecimalFromBox(costsBlackBaseTextBox) + 
+				DecimalFromBox(driveCurbTextBox) * DecimalFromBox(costsConcreteCurbTextBox);
 			// The driveway cost uses the same formula as the car lot, with the driveway depths,
 			// area and curb length.
 			temp = Decimal.Round(temp, 2);
 
 			// Asphalt A COSTS*** A = 1,B = 0
 			// add car and drive costs together then add ExcavationCost and AdditionalLighting costs
-			totalCost = function + temp + DFTB(costsFullDepthExcvTextBox) + DFTB(costsAddlLightingTextBox);
+			totalCost = function + temp + DecimalFromBox(costsFullDepthExcvTextBox) + DecimalFromBox(costsAddlLightingTextBox);
 
 			// Excavation, lighting, both lot costs and the total share one column, so all five set
 			// the padding width.
-			longestLen = GetLongestLength(DFTB(costsFullDepthExcvTextBox).ToString(this.LSTR_N_FORMAT),
-            DFTB(costsAddlLightingTextBox).ToString(this.LSTR_N_FORMAT), 
+			longestLen = GetLongestLength(DecimalFromBox(costsFullDepthExcvTextBox).ToString(this.LSTR_N_FORMAT),
+            DecimalFromBox(costsAddlLightingTextBox).ToString(this.LSTR_N_FORMAT), 
             temp.ToString(LSTR_N_FORMAT), 
             function.ToString(LSTR_N_FORMAT),
             totalCost.ToString(LSTR_N_FORMAT));
 			
 			// replace exavation and lighting cost figures
 			strFormat = "";
-			for(int i = 1; i <= longestLen - DFTB(costsFullDepthExcvTextBox).ToString(this.LSTR_N_FORMAT).Length; i++)
+			for(int i = 1; i <= longestLen - DecimalFromBox(costsFullDepthExcvTextBox).ToString(this.LSTR_N_FORMAT).Length; i++)
 			{strFormat += " "; }
-			FDACostSummaryRichTextBox.Rtf = FDACostSummaryRichTextBox.Rtf.Replace("**ExcavationCost**", strFormat + DFTB(costsFullDepthExcvTextBox).ToString(this.LSTR_N_FORMAT));
+			FDACostSummaryRichTextBox.Rtf = FDACostSummaryRichTextBox.Rtf.Replace("**ExcavationCost**", strFormat + DecimalFromBox(costsFullDepthExcvTextBox).ToString(this.LSTR_N_FORMAT));
 			
 			strFormat = "";
-			for(int i = 1; i <= longestLen - DFTB(costsAddlLightingTextBox).ToString(this.LSTR_N_FORMAT).Length; i++)
+			for(int i = 1; i <= longestLen - DecimalFromBox(costsAddlLightingTextBox).ToString(this.LSTR_N_FORMAT).Length; i++)
 			{strFormat += " "; }
-			FDACostSummaryRichTextBox.Rtf = FDACostSummaryRichTextBox.Rtf.Replace("**LightingCost**", strFormat + DFTB(costsAddlLightingTextBox).ToString(this.LSTR_N_FORMAT));
+			FDACostSummaryRichTextBox.Rtf = FDACostSummaryRichTextBox.Rtf.Replace("**LightingCost**", strFormat + DecimalFromBox(costsAddlLightingTextBox).ToString(this.LSTR_N_FORMAT));
 			
 			// drive lot cost total 
 			strFormat = "";
@@ -251,19 +251,19 @@ namespace BRALAVEX.PavementAnalysis
 			// bottom half of component part of summary report
 			// ==========================================================================
 			// COSTS**C** 
-			totalDepth = (carLotAreaSqFt/ 9 + driveAreaSqFt/ 9) * DFTB(costsMaintenanceAsphaltTextBox);
+			totalDepth = (carLotAreaSqFt/ 9 + driveAreaSqFt/ 9) * DecimalFromBox(costsMaintenanceAsphaltTextBox);
 			// totalDepth is reused again, this time as annual maintenance: square feet /9 gives
 			// square yards, times the per-square-yard rate.
 			totalDepth = Decimal.Round(totalDepth, 2);
 
 			// COSTS **D** SEALCOAT COSTS 
-			temp = (DFTB(carLotSqYrdTextBox) + DFTB(driveSqYdsTextBox)) * DFTB(costsSealCoatTextBox);
+			temp = (DecimalFromBox(carLotSqYrdTextBox) + DecimalFromBox(driveSqYdsTextBox)) * DecimalFromBox(costsSealCoatTextBox);
 			// Seal coat and overlay use the square-yard text boxes directly, not the square-foot
 			// areas derived above, so they can differ from the areas shown.
 			temp = Decimal.Round(temp, 2);
 
 			// COSTS **E** OVERLAY 
-			function = (DFTB(carLotSqYrdTextBox) + DFTB(driveSqYdsTextBox)) * DFTB(costsOverlayTextBox);
+			function = (DecimalFromBox(carLotSqYrdTextBox) + DecimalFromBox(driveSqYdsTextBox)) * DecimalFromBox(costsOverlayTextBox);
 			function = Decimal.Round(function, 2);
 
 			// COSTS **F** RESTRIPING
@@ -306,10 +306,10 @@ namespace BRALAVEX.PavementAnalysis
 			FDACostSummaryRichTextBox.Rtf = FDACostSummaryRichTextBox.Rtf.Replace("**Restrip**", strFormat + val.ToString(this.LSTR_N_FORMAT));
 
 			// update info into Rates and Life summary report
-			FDACostSummaryRichTextBox.Rtf = FDACostSummaryRichTextBox.Rtf.Replace("**InterestRate**", DFTB(ratesAnnualTextBox).ToString(this.LSTR_N_FORMAT));
+			FDACostSummaryRichTextBox.Rtf = FDACostSummaryRichTextBox.Rtf.Replace("**InterestRate**", DecimalFromBox(ratesAnnualTextBox).ToString(this.LSTR_N_FORMAT));
 			// Rates are formatted with LSTR_N_FORMAT. Service life is inserted as typed, with no
 			// parsing or rounding.
-			FDACostSummaryRichTextBox.Rtf = FDACostSummaryRichTextBox.Rtf.Replace("**InflationRate**", DFTB(ratesInflationTextBox).ToString(this.LSTR_N_FORMAT));
+			FDACostSummaryRichTextBox.Rtf = FDACostSummaryRichTextBox.Rtf.Replace("**InflationRate**", DecimalFromBox(ratesInflationTextBox).ToString(this.LSTR_N_FORMAT));
 			FDACostSummaryRichTextBox.Rtf = FDACostSummaryRichTextBox.Rtf.Replace("**ServiceLife**", ratesServiceLifeTextBox.Text);
 
 			// call code to add total Ownership costs to document

@@ -84,10 +84,10 @@ namespace BRALAVEX.PavementAnalysis
 			al_InterestCosts.Clear();
 
 			// Both rates are typed as percentages and become growth factors here, e.g. 3 becomes
-			// 1.03. DFTB is read from the text boxes each call, so the report always reflects the
-			// current rate fields.
-			dec_right_pt = DFTB(ratesInflationTextBox) / 100 + 1;
-			ar_temp_annlmobj = DFTB(ratesAnnualTextBox) / 100 + 1;
+			// 1.03. The rates are read from the text boxes each call, so the report always reflects
+			// the current rate fields.
+			dec_right_pt = DecimalFromBox(ratesInflationTextBox) / 100 + 1;
+			ar_temp_annlmobj = DecimalFromBox(ratesAnnualTextBox) / 100 + 1;
 			dec_up_pt = ar_temp_annlmobj;
 
 			// A factor of zero only occurs when the interest rate is -100; it is replaced by 1 so

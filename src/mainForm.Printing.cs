@@ -442,7 +442,7 @@ namespace BRALAVEX.PavementAnalysis
 		}
 
 		// Convenience function for dealing with null and empty strings
-		private decimal DFTB(TextBox txtBox)
+		private decimal DecimalFromBox(TextBox txtBox)
 		{
 			// An empty box counts as zero; any other non-numeric text throws to the caller.
 			decimal LRetValue = new decimal(0);
@@ -466,7 +466,7 @@ namespace BRALAVEX.PavementAnalysis
 		}
 
 		// Convenience function for dealing with combobox control
-		private decimal DFTB(ComboBox comboBox)
+		private decimal DecimalFromBox(ComboBox comboBox)
 		{
 			decimal LRetValue = new decimal(0);
 			string strToken = String.Empty;
@@ -502,7 +502,7 @@ namespace BRALAVEX.PavementAnalysis
 
 		// Convenience function to round off decimal values to two decimal points
 		// lpad parameter pads the number string from left
-		private string CDTS(decimal decVal, int lpad)
+		private string DecimalToString(decimal decVal, int lpad)
 		{
 			// Rounds to two places, then pads to exactly two decimals, e.g. 5 becomes "5.00" and
 			// 2.5 becomes "2.50".
@@ -561,23 +561,23 @@ namespace BRALAVEX.PavementAnalysis
 			sb.Append(preparedForTextBox.Text.PadRight(40,LCHARSPACE));
 			sb.Append(LSTRCARSQFT.PadLeft(30,LCHARSPACE));
 
-			car_area = DFTB(carLotSqYrdTextBox) + DFTB(carCurbSqYdsTextBox); 
+			car_area = DecimalFromBox(carLotSqYrdTextBox) + DecimalFromBox(carCurbSqYdsTextBox); 
 			// Square yards times 9 gives square feet, e.g. 100 + 20 sq yd gives 1080 sq ft.
 			car_area *= 9;
 
-			sb.Append(CDTS(car_area,8));
+			sb.Append(DecimalToString(car_area,8));
 			PutNewLine(sb);
 			sb.Append(LSTRPROJNAME);
 			sb.Append(projectTextBox.Text.PadRight(40,LCHARSPACE));
 			sb.Append(LSTRDRIVESQFT.PadLeft(30,LCHARSPACE));
 
-			drv_area = DFTB(driveSqYdsTextBox) + DFTB(driveCurbSqYdsTextBox); 
+			drv_area = DecimalFromBox(driveSqYdsTextBox) + DecimalFromBox(driveCurbSqYdsTextBox); 
 			drv_area *=  9;
 			
-			sb.Append(CDTS(drv_area,8));
+			sb.Append(DecimalToString(drv_area,8));
 			PutNewLine(sb);
 			sb.Append(LSTRTOTALSQFT.PadLeft(84,LCHARSPACE));
-			sb.Append(CDTS((car_area + drv_area),8));
+			sb.Append(DecimalToString((car_area + drv_area),8));
 			PutNewLine(sb);
 			PutNewLine(sb);
 			sb.Append(LSTRPAVEMENTDESIGN);
@@ -597,7 +597,7 @@ namespace BRALAVEX.PavementAnalysis
 			PutNewLine(sb);
 			sb.Append(LCHARSPACE,30);
 			sb.Append(LSTRTOTALTHICK.PadRight(30,LCHARSPACE));
-			sb.Append(CDTS(DFTB(depthSurfaceParkingTextBox) + DFTB(depthBaseParkingTextBox),6));
+			sb.Append(DecimalToString(DecimalFromBox(depthSurfaceParkingTextBox) + DecimalFromBox(depthBaseParkingTextBox),6));
 			sb.Append(LSTRINCHES);
 			PutNewLine(sb);
 			sb.Append(LSTRDRIVEAREA);
@@ -614,7 +614,7 @@ namespace BRALAVEX.PavementAnalysis
 			PutNewLine(sb);
 			sb.Append(LCHARSPACE,30);
 			sb.Append(LSTRTOTALTHICK.PadRight(30,LCHARSPACE));
-			sb.Append(CDTS(DFTB(depthSurfaceDriveTextBox) + DFTB(depthBaseDriveTextBox),6));
+			sb.Append(DecimalToString(DecimalFromBox(depthSurfaceDriveTextBox) + DecimalFromBox(depthBaseDriveTextBox),6));
 			sb.Append(LSTRINCHES);
 			PutNewLine(sb);
 			PutNewLine(sb);
@@ -622,40 +622,40 @@ namespace BRALAVEX.PavementAnalysis
 			sb.Append(LSTRCARAREACOST.PadRight(40,LCHARSPACE));
 
 			// Convert course thickness from inches to feet before multiplying by lot area
-			carCost = DFTB(depthSurfaceParkingTextBox)/(12)*DFTB(carLotTextBox) * asphSurfaceCourse / (2000) * DFTB(costsSurfaceAsphaltTextBox) + 
-				DFTB(depthBaseParkingTextBox)/(12)*DFTB(carLotTextBox)* asphBaseCourse /(2000) * DFTB(costsBlackBaseTextBox) + 
-				DFTB(carCurbLnFtTextBox)*DFTB(costsConcreteCurbTextBox);
+			carCost = DecimalFromBox(depthSurfaceParkingTextBox)/(12)*DecimalFromBox(carLotTextBox) * asphSurfaceCourse / (2000) * DecimalFromBox(costsSurfaceAsphaltTextBox) + 
+				DecimalFromBox(depthBaseParkingTextBox)/(12)*DecimalFromBox(carLotTextBox)* asphBaseCourse /(2000) * DecimalFromBox(costsBlackBaseTextBox) + 
+				DecimalFromBox(carCurbLnFtTextBox)*DecimalFromBox(costsConcreteCurbTextBox);
 
-			sb.Append(CDTS(carCost,15));
+			sb.Append(DecimalToString(carCost,15));
 			PutNewLine(sb);
 			sb.Append(LSTRDRIVEAREACOST.PadRight(40,LCHARSPACE));
 
-			drvCost = DFTB(depthSurfaceDriveTextBox)/(12)*DFTB(driveLotTextBox) * asphSurfaceCourse /(2000) * DFTB(costsSurfaceAsphaltTextBox) + 
-				DFTB(depthBaseDriveTextBox)/(12)*DFTB(driveLotTextBox) * asphBaseCourse /(2000) * DFTB(costsBlackBaseTextBox) + 
-				DFTB(driveCurbTextBox)*DFTB(costsConcreteCurbTextBox);
+			drvCost = DecimalFromBox(depthSurfaceDriveTextBox)/(12)*DecimalFromBox(driveLotTextBox) * asphSurfaceCourse /(2000) * DecimalFromBox(costsSurfaceAsphaltTextBox) + 
+				DecimalFromBox(depthBaseDriveTextBox)/(12)*DecimalFromBox(driveLotTextBox) * asphBaseCourse /(2000) * DecimalFromBox(costsBlackBaseTextBox) + 
+				DecimalFromBox(driveCurbTextBox)*DecimalFromBox(costsConcreteCurbTextBox);
 
-			sb.Append(CDTS(drvCost,15));
+			sb.Append(DecimalToString(drvCost,15));
 			PutNewLine(sb);
 			sb.Append(LSTRADDLEXCACOST.PadRight(40,LCHARSPACE));
 			sb.Append(costsFullDepthExcvTextBox.Text.PadLeft(15,LCHARSPACE));
 			PutNewLine(sb);
 			sb.Append(LSTRADDLLIGHTCOST.PadRight(40,LCHARSPACE));
-			sb.Append(CDTS(DFTB(costsAddlLightingTextBox),15));
+			sb.Append(DecimalToString(DecimalFromBox(costsAddlLightingTextBox),15));
 			PutNewLine(sb);
 			sb.Append(LSTRTOTINITCOST.PadLeft(40,LCHARSPACE));
-			sb.Append(CDTS(carCost + drvCost + DFTB(costsFullDepthExcvTextBox) + DFTB(costsAddlLightingTextBox),15));
+			sb.Append(DecimalToString(carCost + drvCost + DecimalFromBox(costsFullDepthExcvTextBox) + DecimalFromBox(costsAddlLightingTextBox),15));
 			PutNewLine(sb);
 			PutNewLine(sb);
 			sb.Append(LSTRCARPERSQFT.PadRight(40,LCHARSPACE));
 			// A zero car area makes this decimal division throw DivideByZeroException; the same
 			// holds for the drive and total areas below.
-			sb.Append(CDTS((carCost/car_area),15));
+			sb.Append(DecimalToString((carCost/car_area),15));
 			PutNewLine(sb);
 			sb.Append(LSTRDRIVEPERSQFT.PadRight(40,LCHARSPACE));
-			sb.Append(CDTS((drvCost/drv_area),15));
+			sb.Append(DecimalToString((drvCost/drv_area),15));
 			PutNewLine(sb);
 			sb.Append(LSTRTOTPROJECTPERSQFT.PadLeft(40,LCHARSPACE));
-			sb.Append(CDTS((carCost + drvCost + DFTB(costsFullDepthExcvTextBox) + DFTB(costsAddlLightingTextBox))/(car_area + drv_area),15));
+			sb.Append(DecimalToString((carCost + drvCost + DecimalFromBox(costsFullDepthExcvTextBox) + DecimalFromBox(costsAddlLightingTextBox))/(car_area + drv_area),15));
 			PutNewLine(sb);
 			PutNewLine(sb);
 			sb.Append(LSTRMAINTCOSTSUMMARY);
@@ -663,16 +663,16 @@ namespace BRALAVEX.PavementAnalysis
 			
 			// Dividing by 9 turns the areas back into square yards before they are multiplied by the
 			// maintenance figure per square yard.
-			sb.Append(CDTS(((car_area/9 + drv_area/9)*DFTB(costsMaintenanceAsphaltTextBox)),15));
+			sb.Append(DecimalToString(((car_area/9 + drv_area/9)*DecimalFromBox(costsMaintenanceAsphaltTextBox)),15));
 			PutNewLine(sb);
 			sb.Append(LSTRCOSTSEALCOAT.PadRight(40,LCHARSPACE));
-			sb.Append(CDTS(DFTB(costsSealCoatTextBox),15));
+			sb.Append(DecimalToString(DecimalFromBox(costsSealCoatTextBox),15));
 			PutNewLine(sb);
 			sb.Append(LSTRCOSTOVERLAY.PadRight(40,LCHARSPACE));
-			sb.Append(CDTS(DFTB(costsOverlayTextBox),15));
+			sb.Append(DecimalToString(DecimalFromBox(costsOverlayTextBox),15));
 			PutNewLine(sb);
 			sb.Append(LSTRRESTRIPING.PadRight(40,LCHARSPACE));
-			sb.Append(CDTS(DFTB(costsRestrippingOnceTextBox),15));
+			sb.Append(DecimalToString(DecimalFromBox(costsRestrippingOnceTextBox),15));
 			PutNewLine(sb);
 			// The '~' prefix is the page-break marker that DrawTextControl looks for.
 			sb.Append("~Page 2");
@@ -681,7 +681,7 @@ namespace BRALAVEX.PavementAnalysis
 			sb.Append(LSTRFDATITLE);
 			PutNewLine(sb);
 			sb.Append(LSTRINTERESTRATE);
-			sb.Append(CDTS(DFTB(ratesAnnualTextBox),10));
+			sb.Append(DecimalToString(DecimalFromBox(ratesAnnualTextBox),10));
 			sb.Append(LSTRPERCENT.PadRight(32,LCHARSPACE));
 			sb.Append(LSTRDATE);
 			// The page 2 date is the print time, unlike page 1, which uses the project date
@@ -689,7 +689,7 @@ namespace BRALAVEX.PavementAnalysis
 			sb.Append(DateTime.Now.ToShortDateString());
 			PutNewLine(sb);
 			sb.Append(LSTRINFLATIONRATE);
-			sb.Append(CDTS(DFTB(ratesInflationTextBox),10));
+			sb.Append(DecimalToString(DecimalFromBox(ratesInflationTextBox),10));
 			sb.Append(LSTRPERCENT);
 			PutNewLine(sb);
 			sb.Append(LSTRSERVICELIFE);
