@@ -52,26 +52,26 @@ namespace BRALAVEX.PavementAnalysis
 		{
 			int intLife = 0;
 			int i;
-			string LSTR_i;
+			string initialCostText;
 			decimal
-				LVAR_ar_annual_maint			= annualMaint,
-				LVAR_ar_seal_coat			= sealCoat + restrip,
-				LVAR_ar_seal_coat_inflated	= sealCoat + restrip,
-				LVAR_ar_overlay				= overlay + restrip,
-				LVAR_ar_discntd_annual_maint	= annualMaint,
-				LVAR_ar_discntd_overlay		= overlay + restrip,
-				LVAR_ar_discntd_seal_coat	= sealCoat + restrip,
-				LVAR_ar_overlay_rest			= overlay + restrip,
+				presentAnnualMaint			= annualMaint,
+				presentSealCoat				= sealCoat + restrip,
+				currentSealCoat				= sealCoat + restrip,
+				currentOverlay				= overlay + restrip,
+				inflatedAnnualMaint			= annualMaint,
+				inflatedOverlay				= overlay + restrip,
+				inflatedSealCoat			= sealCoat + restrip,
+				presentOverlay				= overlay + restrip,
 
-				LVAR_ar_total_annual_maint	= 0,
-				LVAR_ar_tot_current_cost		= 0,
-				LVAR_ar_infl_annual_maint	= 0,
-				LVAR_ar_grand_tot_current	= initialCost,
-				LVAR_ar_grand_tot_inflated	= initialCost,
-				LVAR_ar_grand_tot_interest	= initialCost,
-				ar_temp_annlmobj				= 0,
-				dec_right_pt					= 0,
-				dec_up_pt					= 1;
+				totalCurrentAnnualMaint		= 0,
+				totalPresentAnnualMaint		= 0,
+				totalInflatedAnnualMaint	= 0,
+				grandTotalCurrent			= initialCost,
+				grandTotalInflated			= initialCost,
+				grandTotalPresent			= initialCost,
+				interestFactor				= 0,
+				inflationFactor				= 0,
+				discountFactor				= 1;
 
 			// The builder is capped at 16384 characters; a long service life with many interval
 			// rows can exceed that and throw when appending.
@@ -86,16 +86,16 @@ namespace BRALAVEX.PavementAnalysis
 			// Both rates are typed as percentages and become growth factors here, e.g. 3 becomes
 			// 1.03. The rates are read from the text boxes each call, so the report always reflects
 			// the current rate fields.
-			dec_right_pt = DecimalFromBox(ratesInflationTextBox) / 100 + 1;
-			ar_temp_annlmobj = DecimalFromBox(ratesAnnualTextBox) / 100 + 1;
-			dec_up_pt = ar_temp_annlmobj;
+			inflationFactor = DecimalFromBox(ratesInflationTextBox) / 100 + 1;
+			interestFactor = DecimalFromBox(ratesAnnualTextBox) / 100 + 1;
+			discountFactor = interestFactor;
 
 			// A factor of zero only occurs when the interest rate is -100; it is replaced by 1 so
-			// the later division by dec_up_pt cannot divide by zero.
-			if (ar_temp_annlmobj == 0)
+			// the later division by discountFactor cannot divide by zero.
+			if (interestFactor == 0)
 			{
-				ar_temp_annlmobj = 1;
-				dec_up_pt = 1;
+				interestFactor = 1;
+				discountFactor = 1;
 			}
 
 			// Get Project Service Life
@@ -114,12 +114,12 @@ namespace BRALAVEX.PavementAnalysis
 			// Rows are laid out in fixed-width columns (25-character label, 3-character year,
 			// three 15-character amounts) and end with the RTF paragraph marker, so the summary
 			// text box needs a fixed-pitch font for columns to line up.
-			LSTR_i = System.Math.Round(initialCost, 0).ToString(LSTR_C_FORMAT);
+			initialCostText = System.Math.Round(initialCost, 0).ToString(LSTR_C_FORMAT);
 			sb_rtf.Append("Initial".PadRight(25));
 			sb_rtf.Append("  0");
-			sb_rtf.Append(LSTR_i.PadLeft(15));
-			sb_rtf.Append(LSTR_i.PadLeft(15));
-			sb_rtf.Append(LSTR_i.PadLeft(15));
+			sb_rtf.Append(initialCostText.PadLeft(15));
+			sb_rtf.Append(initialCostText.PadLeft(15));
+			sb_rtf.Append(initialCostText.PadLeft(15));
 			sb_rtf.Append(@"\par ");
 
 			System.Collections.SortedList sl_intervals;
@@ -145,25 +145,25 @@ namespace BRALAVEX.PavementAnalysis
 			// list, so the lists hold one cumulative total per year in order.
 			for (i = 1; i <= intLife; i++)
 			{
-				LVAR_ar_discntd_annual_maint = LVAR_ar_discntd_annual_maint * dec_right_pt;
-				LVAR_ar_discntd_seal_coat = LVAR_ar_discntd_seal_coat * dec_right_pt;
-				LVAR_ar_discntd_overlay = LVAR_ar_discntd_overlay * dec_right_pt;
+				inflatedAnnualMaint = inflatedAnnualMaint * inflationFactor;
+				inflatedSealCoat = inflatedSealCoat * inflationFactor;
+				inflatedOverlay = inflatedOverlay * inflationFactor;
 				// The interest column divides the inflated amount by the growth factor before that
 				// factor is advanced, so year 1 is divided by (1 + rate) and year n by (1 +
 				// rate)^n. Example: 5% inflation and 8% interest turn 100 into 105 inflated and
 				// about 97.22 present in year 1.
-				LVAR_ar_annual_maint = LVAR_ar_discntd_annual_maint / dec_up_pt;
-				LVAR_ar_seal_coat = LVAR_ar_discntd_seal_coat / dec_up_pt;
-				LVAR_ar_overlay_rest = LVAR_ar_discntd_overlay / dec_up_pt;
-				dec_up_pt = dec_up_pt * ar_temp_annlmobj;
+				presentAnnualMaint = inflatedAnnualMaint / discountFactor;
+				presentSealCoat = inflatedSealCoat / discountFactor;
+				presentOverlay = inflatedOverlay / discountFactor;
+				discountFactor = discountFactor * interestFactor;
 				// The current-cost total adds the unadjusted annual maintenance every year, so 20
 				// years at 500 gives 10,000 regardless of the rates.
-				LVAR_ar_total_annual_maint = LVAR_ar_total_annual_maint + annualMaint;
-				LVAR_ar_infl_annual_maint = LVAR_ar_infl_annual_maint + LVAR_ar_discntd_annual_maint;
-				LVAR_ar_tot_current_cost = LVAR_ar_tot_current_cost + LVAR_ar_annual_maint;
-				LVAR_ar_grand_tot_current = LVAR_ar_grand_tot_current + annualMaint;
-				LVAR_ar_grand_tot_inflated = LVAR_ar_grand_tot_inflated + LVAR_ar_discntd_annual_maint;
-				LVAR_ar_grand_tot_interest = LVAR_ar_grand_tot_interest + LVAR_ar_annual_maint;
+				totalCurrentAnnualMaint = totalCurrentAnnualMaint + annualMaint;
+				totalInflatedAnnualMaint = totalInflatedAnnualMaint + inflatedAnnualMaint;
+				totalPresentAnnualMaint = totalPresentAnnualMaint + presentAnnualMaint;
+				grandTotalCurrent = grandTotalCurrent + annualMaint;
+				grandTotalInflated = grandTotalInflated + inflatedAnnualMaint;
+				grandTotalPresent = grandTotalPresent + presentAnnualMaint;
   
 				// The intervals list is keyed by year number; a year with no entry yields null and
 				// adds only the annual maintenance for that year.
@@ -188,51 +188,51 @@ namespace BRALAVEX.PavementAnalysis
 						// The current-cost column for seal work uses the untouched starting
 						// amount, so it stays the same in every year it appears, while the other
 						// two columns grow and are discounted.
-						sb_rtf.Append(LVAR_ar_seal_coat_inflated.ToString(LSTR_C_FORMAT).PadLeft(15));
-						sb_rtf.Append(System.Math.Round(LVAR_ar_discntd_seal_coat, 0).ToString(LSTR_C_FORMAT).PadLeft(15));
-						sb_rtf.Append(System.Math.Round(LVAR_ar_seal_coat, 0).ToString(LSTR_C_FORMAT).PadLeft(15));
+						sb_rtf.Append(currentSealCoat.ToString(LSTR_C_FORMAT).PadLeft(15));
+						sb_rtf.Append(System.Math.Round(inflatedSealCoat, 0).ToString(LSTR_C_FORMAT).PadLeft(15));
+						sb_rtf.Append(System.Math.Round(presentSealCoat, 0).ToString(LSTR_C_FORMAT).PadLeft(15));
 						sb_rtf.Append(@"\par ");
 
-						LVAR_ar_grand_tot_current	= LVAR_ar_grand_tot_current + LVAR_ar_seal_coat_inflated;
-						LVAR_ar_grand_tot_inflated	= LVAR_ar_grand_tot_inflated + LVAR_ar_discntd_seal_coat;
-						LVAR_ar_grand_tot_interest	= LVAR_ar_grand_tot_interest + LVAR_ar_seal_coat;
+						grandTotalCurrent	= grandTotalCurrent + currentSealCoat;
+						grandTotalInflated	= grandTotalInflated + inflatedSealCoat;
+						grandTotalPresent	= grandTotalPresent + presentSealCoat;
 					}
 
 					if ((mi.Overlay != null) && mi.Overlay.Checked)
 					{
 						sb_rtf.Append("Overlay".PadRight(25));
 						sb_rtf.Append(i.ToString().PadLeft(3));
-						sb_rtf.Append(LVAR_ar_overlay.ToString(LSTR_C_FORMAT).PadLeft(15));
-						sb_rtf.Append(System.Math.Round(LVAR_ar_discntd_overlay, 0).ToString(LSTR_C_FORMAT).PadLeft(15));
-						sb_rtf.Append(System.Math.Round(LVAR_ar_overlay_rest, 0).ToString(LSTR_C_FORMAT).PadLeft(15));
+						sb_rtf.Append(currentOverlay.ToString(LSTR_C_FORMAT).PadLeft(15));
+						sb_rtf.Append(System.Math.Round(inflatedOverlay, 0).ToString(LSTR_C_FORMAT).PadLeft(15));
+						sb_rtf.Append(System.Math.Round(presentOverlay, 0).ToString(LSTR_C_FORMAT).PadLeft(15));
 						sb_rtf.Append(@"\par ");
 
-						LVAR_ar_grand_tot_current	= LVAR_ar_grand_tot_current + LVAR_ar_overlay;
-						LVAR_ar_grand_tot_inflated	= LVAR_ar_grand_tot_inflated + LVAR_ar_discntd_overlay;
-						LVAR_ar_grand_tot_interest	= LVAR_ar_grand_tot_interest + LVAR_ar_overlay_rest;
+						grandTotalCurrent	= grandTotalCurrent + currentOverlay;
+						grandTotalInflated	= grandTotalInflated + inflatedOverlay;
+						grandTotalPresent	= grandTotalPresent + presentOverlay;
 					}
 				}
 
 				// Each list entry is the running grand total including the initial cost, so the
 				// first entry is never below initialCost; the break-even graphs depend on this
 				// cumulative form.
-				al_CurrentCosts.Add(LVAR_ar_grand_tot_current);
-				al_InflatedCosts.Add(LVAR_ar_grand_tot_inflated);
-				al_InterestCosts.Add(LVAR_ar_grand_tot_interest);
+				al_CurrentCosts.Add(grandTotalCurrent);
+				al_InflatedCosts.Add(grandTotalInflated);
+				al_InterestCosts.Add(grandTotalPresent);
 			}
 
 			sb_rtf.Append("Total Annual Maintenance".PadRight(25));
 			sb_rtf.Append("All");
-			sb_rtf.Append(System.Math.Round(LVAR_ar_total_annual_maint, 0).ToString(LSTR_C_FORMAT).PadLeft(15));
-			sb_rtf.Append(System.Math.Round(LVAR_ar_infl_annual_maint, 0).ToString(LSTR_C_FORMAT).PadLeft(15));
-			sb_rtf.Append(System.Math.Round(LVAR_ar_tot_current_cost, 0).ToString(LSTR_C_FORMAT).PadLeft(15));
+			sb_rtf.Append(System.Math.Round(totalCurrentAnnualMaint, 0).ToString(LSTR_C_FORMAT).PadLeft(15));
+			sb_rtf.Append(System.Math.Round(totalInflatedAnnualMaint, 0).ToString(LSTR_C_FORMAT).PadLeft(15));
+			sb_rtf.Append(System.Math.Round(totalPresentAnnualMaint, 0).ToString(LSTR_C_FORMAT).PadLeft(15));
 			sb_rtf.Append(@"\par ");
 			sb_rtf.Append(@"\b Total Ownership Cost");
 			// The total row pads its first amount to 23 because the bold label is 22 characters
 			// and replaces both the 25-character label and the 3-character year column.
-			sb_rtf.Append(System.Math.Round(LVAR_ar_grand_tot_current, 0).ToString(LSTR_C_FORMAT).PadLeft(23));
-			sb_rtf.Append(System.Math.Round(LVAR_ar_grand_tot_inflated, 0).ToString(LSTR_C_FORMAT).PadLeft(15));
-			sb_rtf.Append(System.Math.Round(LVAR_ar_grand_tot_interest, 0).ToString(LSTR_C_FORMAT).PadLeft(15));
+			sb_rtf.Append(System.Math.Round(grandTotalCurrent, 0).ToString(LSTR_C_FORMAT).PadLeft(23));
+			sb_rtf.Append(System.Math.Round(grandTotalInflated, 0).ToString(LSTR_C_FORMAT).PadLeft(15));
+			sb_rtf.Append(System.Math.Round(grandTotalPresent, 0).ToString(LSTR_C_FORMAT).PadLeft(15));
 			sb_rtf.Append(@"\b0 \par ");
 
 			// The stored maintenance totals exclude the initial cost by subtracting it back out,
@@ -242,25 +242,25 @@ namespace BRALAVEX.PavementAnalysis
 				case MaintenanceInterval.MaintIntTypes.SpecAsphalt:
 					ExistingInitialCost = initialCost;
 
-					ExistingCurrentMaintCost = LVAR_ar_grand_tot_current - initialCost;
-					ExistingInflatedMaintCost = LVAR_ar_grand_tot_inflated - initialCost;
-					ExistingPresentMaintCost = LVAR_ar_grand_tot_interest - initialCost;
+					ExistingCurrentMaintCost = grandTotalCurrent - initialCost;
+					ExistingInflatedMaintCost = grandTotalInflated - initialCost;
+					ExistingPresentMaintCost = grandTotalPresent - initialCost;
 					break;
 				case MaintenanceInterval.MaintIntTypes.FullDepthAsphalt:
 
 					FDAInitialCost = initialCost;
 
-					FDACurrentMaintCost = LVAR_ar_grand_tot_current - initialCost;
-					FDAInflatedMaintCost = LVAR_ar_grand_tot_inflated - initialCost;
-					FDAPresentMaintCost = LVAR_ar_grand_tot_interest - initialCost;
+					FDACurrentMaintCost = grandTotalCurrent - initialCost;
+					FDAInflatedMaintCost = grandTotalInflated - initialCost;
+					FDAPresentMaintCost = grandTotalPresent - initialCost;
 					break;
 				case MaintenanceInterval.MaintIntTypes.Concrete:
 				default:
 					ACIInitialCost = initialCost;
 
-					ACICurrentMaintCost = LVAR_ar_grand_tot_current - initialCost;
-					ACIInflatedMaintCost = LVAR_ar_grand_tot_inflated - initialCost;
-					ACIPresentMaintCost = LVAR_ar_grand_tot_interest - initialCost;
+					ACICurrentMaintCost = grandTotalCurrent - initialCost;
+					ACIInflatedMaintCost = grandTotalInflated - initialCost;
+					ACIPresentMaintCost = grandTotalPresent - initialCost;
 					break;
 			}
 
