@@ -265,7 +265,7 @@ namespace BRALAVEX.PavementAnalysis
 		private void printViewMenuItem_Click(object sender, System.EventArgs e)
 		{
 			// Need to print different result panels
-			if (mainTabControl.SelectedIndex == 4)
+			if (mainTabControl.SelectedIndex == (int)MainTab.Report)
 			{
 				// Every branch assigns tabToPrint, including the defaults, which is needed for the
 				// compiler to accept its use below and falls back to the ACI cost summary for an
@@ -273,21 +273,21 @@ namespace BRALAVEX.PavementAnalysis
 				mainForm.ResultTab tabToPrint;
 				switch (subReportTabControl.SelectedIndex)
 				{
-					case 0:	// Cost Summary Tab
+					case (int)SubReportTabControl.CostSummary:
 					{
 						switch (subCostSummaryTabControl.SelectedIndex)
 						{
-							case 0:	// ACI Cost Summary Tab
+							case (int)SubCostSummaryTabControl.ACI:
 							{
 								tabToPrint = mainForm.ResultTab.ACICostSummary;
 								break;
 							}
-							case 1:	// FDA Cost Summary Tab
+							case (int)SubCostSummaryTabControl.FDA:
 							{
 								tabToPrint = mainForm.ResultTab.FDACostSummary;
 								break;
 							}
-							case 2:	// Existing Design Cost Summary Tab
+							case (int)SubCostSummaryTabControl.ExistingDesign:
 							{
 								tabToPrint = mainForm.ResultTab.ExistingDesignCostSummary;
 								break;
@@ -300,16 +300,16 @@ namespace BRALAVEX.PavementAnalysis
 						}
 						break;
 					}
-					case 1:	// Design Summary Graphs Tab
+					case (int)SubReportTabControl.DesignSummaryGraphs:
 					{
 						switch (subDesignSummaryGraphsTabControl.SelectedIndex)
 						{
-							case 0:	// Design Summary Graph Parking Tab
+							case (int)SubDesignSummaryGraphsTabControl.ParkingGraph:
 							{
 								tabToPrint = mainForm.ResultTab.ParkingDesignSummaryGraph;
 								break;
 							}
-							case 1:	// Design Summary Graph Drive Tab
+							case (int)SubDesignSummaryGraphsTabControl.DriveGraph:
 							{
 								tabToPrint = mainForm.ResultTab.DriveDesignSummaryGraph;
 								break;
@@ -322,21 +322,21 @@ namespace BRALAVEX.PavementAnalysis
 						}
 						break;
 					}
-					case 2:	// Cost Summary Graphs Tab
+					case (int)SubReportTabControl.CostSummaryGraphs:
 					{
 						switch (subCostSummaryGraphsTabControl.SelectedIndex)
 						{
-							case 0:	// ACI Cost Summary Graph Parking Tab
+							case (int)SubCostSummaryGraphsTabControl.ACIGraph:
 							{
 								tabToPrint = mainForm.ResultTab.ACICostSummaryGraph;
 								break;
 							}
-							case 1:	// FDA Cost Summary Graph Parking Tab
+							case (int)SubCostSummaryGraphsTabControl.FDAGraph:
 							{
 								tabToPrint = mainForm.ResultTab.FDACostSummaryGraph;
 								break;
 							}
-							case 2:	// Existing Design Cost Summary Graph Parking Tab
+							case (int)SubCostSummaryGraphsTabControl.ExistingDesignGraph:
 							{
 								tabToPrint = mainForm.ResultTab.ExistingCostSummaryGraph;
 								break;
@@ -349,21 +349,21 @@ namespace BRALAVEX.PavementAnalysis
 						}
 						break;
 					}
-					case 3:	// Break-Even Point Tab
+					case (int)SubReportTabControl.BreakEvenGraphs:
 					{
 						switch (subBreakEvenTabControl.SelectedIndex)
 						{
-							case 0:	// ACI Break-Even Graph Drive Tab
+							case (int)SubBreakEvenTabControl.ACIGraph:
 							{
 								tabToPrint = mainForm.ResultTab.ACIBreakEvenGraph;
 								break;
 							}
-							case 1:	//FDA Break-Even Graph Drive Tab
+							case (int)SubBreakEvenTabControl.FDAGraph:
 							{
 								tabToPrint = mainForm.ResultTab.FDABreakEvenGraph; 
 								break;
 							}
-							case 2:	//Existing Break-Even Point Graph Drive Tab
+							case (int)SubBreakEvenTabControl.ExistingDesignGraph:
 							{
 								tabToPrint = mainForm.ResultTab.ExistingBreakEvenGraph;
 								break;

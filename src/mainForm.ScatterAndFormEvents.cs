@@ -429,13 +429,14 @@ namespace BRALAVEX.PavementAnalysis
         private void mainTabControl_SelectedIndexChanged(object sender, System.EventArgs e)
         {
 
-            // Tabs 3 and 4 show results, so cost rates are recalculated before either is shown.
-            // Only tab 4 enables printing and rebuilds the reports.
-            if (this.mainTabControl.SelectedIndex == 3 || this.mainTabControl.SelectedIndex == 4)
+            // The Costs / Rates and Report tabs show figures derived from the cost rates, so the
+            // rates are recalculated before either is shown. Only the Report tab enables printing
+            // and rebuilds the reports.
+            if (this.mainTabControl.SelectedIndex == (int)MainTab.CostsRates || this.mainTabControl.SelectedIndex == (int)MainTab.Report)
             {//we are going to report tab so lets calculate costRates
                 costsRatesTabPage_Calculate();
             }
-            if (this.mainTabControl.SelectedIndex == 4)
+            if (this.mainTabControl.SelectedIndex == (int)MainTab.Report)
             {
                 printMenuItem.Enabled = true;
                 printViewMenuItem.Enabled = true;
