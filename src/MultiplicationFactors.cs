@@ -827,8 +827,7 @@ namespace BRALAVEX.PavementAnalysis
 					// punctuation and are refused, so negative numbers cannot be typed.
 					if (e.KeyChar=='.')
 					{
-						string tmpstr="";
-						tmpstr = text; 
+						string tmpstr = text; 
 						if (tmpstr.IndexOf(".")>-1)
 							e.Handled = true;
 					}
@@ -837,8 +836,7 @@ namespace BRALAVEX.PavementAnalysis
 				}
 				else if(Char.IsDigit(e.KeyChar))
 				{
-					string tmpstr="";
-					tmpstr = text;
+					string tmpstr = text;
 					int nPos = tmpstr.IndexOf(".");
 					// Rejects another digit once the text already holds NumberDecimalPlaces digits
 					// after the point. With 2 places and "3.25", the point is at 1 and 1+2 equals

@@ -63,19 +63,17 @@ namespace BRALAVEX.PavementAnalysis {
         #region File Level Calculations
         private void costsCrushedStoneTotalTextBox_calculate()
         {
-            decimal l_crushed = 0;
-            l_crushed = myDecimalConverter(this.costsAggregateTextBox.Text) + myDecimalConverter(this.costsHaulTextBox.Text) + myDecimalConverter(this.costsPlaceAndCompactTextBox.Text);
+            decimal l_crushed = myDecimalConverter(this.costsAggregateTextBox.Text) + myDecimalConverter(this.costsHaulTextBox.Text) + myDecimalConverter(this.costsPlaceAndCompactTextBox.Text);
             this.costsCrushedStoneTotalTextBox.Text = myStringDecimalEnforcer(2, l_crushed.ToString());
         }
 
         private void costsAggregateBaseSqYdInTextBox_calculate()
         {
-            decimal l_multiplication_value = 0;
             // The per-unit crushed-stone price is turned into a cost per square yard per inch of
             // depth. Multiplying by 27 gives a cubic yard, dividing by 2000 converts to tons, and
             // dividing by 36 gives one inch over a square yard. For example, 135 × 27 / 2000 =
             // 1.8225; at a total of 20 that is 36.45, and divided by 36 it is 1.0125.
-            l_multiplication_value = (this.aggrBaseCourse * 27m / 2000m * myDecimalConverter(this.costsCrushedStoneTotalTextBox.Text) / 36m);
+            decimal l_multiplication_value = (this.aggrBaseCourse * 27m / 2000m * myDecimalConverter(this.costsCrushedStoneTotalTextBox.Text) / 36m);
             this.costsAggregateBaseSqYdInTextBox.Text = myStringDecimalEnforcer(2, l_multiplication_value.ToString());		
         }
 
@@ -97,10 +95,9 @@ namespace BRALAVEX.PavementAnalysis {
 
         private void costsRestrippingOnceTextBox_calculate()
         {
-            decimal l_multiplication_value = 0;
             // Stall count times striping feet per stall, plus the additional feet, gives total
             // feet. That total times the cost per foot is one restriping.
-            l_multiplication_value = (myDecimalConverter(this.costsNumCarParkingStallsTextBox.Text) * this.linealFtStrippingPerStall + myDecimalConverter(this.costsAddlFtStrippingTextBox.Text)) * myDecimalConverter(this.costsFtStrippingTextBox.Text);
+            decimal l_multiplication_value = (myDecimalConverter(this.costsNumCarParkingStallsTextBox.Text) * this.linealFtStrippingPerStall + myDecimalConverter(this.costsAddlFtStrippingTextBox.Text)) * myDecimalConverter(this.costsFtStrippingTextBox.Text);
             this.costsRestrippingOnceTextBox.Text = myStringDecimalEnforcer(2, l_multiplication_value.ToString());
         }
 
@@ -122,56 +119,50 @@ namespace BRALAVEX.PavementAnalysis {
 
         private void costsFullDepthExcvTextBox_calculate()
         {
-            decimal l_multiplication_value = 0;
             // The thickness difference in inches times the area in square yards, divided by 36,
             // gives cubic yards, which are then priced per cubic yard. For example, 2 in over 360
             // sq yd is 20 cu yd. Parking and drive areas each use their own thickness pair.
-            l_multiplication_value = ((myDecimalConverter(this.fullDepthEquivalentParkingTextBox.Text) - myDecimalConverter(this.ACIThicknessParkingTextBox.Text)) * (myDecimalConverter(this.carLotSqYrdTextBox.Text) + myDecimalConverter(this.carCurbSqYdsTextBox.Text)) + (myDecimalConverter(this.fullDepthEquivalentDriveTextBox.Text) - myDecimalConverter(this.ACIThicknessDrivingTextBox.Text)) * (myDecimalConverter(this.driveSqYdsTextBox.Text) + myDecimalConverter(this.driveCurbSqYdsTextBox.Text))) / 36 * myDecimalConverter(this.costsExcavationCubicYdTextBox.Text);
+            decimal l_multiplication_value = ((myDecimalConverter(this.fullDepthEquivalentParkingTextBox.Text) - myDecimalConverter(this.ACIThicknessParkingTextBox.Text)) * (myDecimalConverter(this.carLotSqYrdTextBox.Text) + myDecimalConverter(this.carCurbSqYdsTextBox.Text)) + (myDecimalConverter(this.fullDepthEquivalentDriveTextBox.Text) - myDecimalConverter(this.ACIThicknessDrivingTextBox.Text)) * (myDecimalConverter(this.driveSqYdsTextBox.Text) + myDecimalConverter(this.driveCurbSqYdsTextBox.Text))) / 36 * myDecimalConverter(this.costsExcavationCubicYdTextBox.Text);
             this.costsFullDepthExcvTextBox.Text = myStringDecimalEnforcer(2, l_multiplication_value.ToString());		
         }
 
         private void costsFullDepthExcvTonsTextBox_calculate()
         {
-            decimal l_multiplication_value = 0;
             // This uses the same cubic-yard volume as the full-depth excavation cost, converted to
             // tons by 27 × excavatedSoil / 2000 instead of being priced.
-            l_multiplication_value = ((myDecimalConverter(this.fullDepthEquivalentParkingTextBox.Text) - myDecimalConverter(this.ACIThicknessParkingTextBox.Text)) * (myDecimalConverter(this.carLotSqYrdTextBox.Text) + myDecimalConverter(this.carCurbSqYdsTextBox.Text)) + (myDecimalConverter(this.fullDepthEquivalentDriveTextBox.Text) - myDecimalConverter(this.ACIThicknessDrivingTextBox.Text)) * (myDecimalConverter(this.driveSqYdsTextBox.Text) + myDecimalConverter(this.driveCurbSqYdsTextBox.Text)))/ 36 * (27 * excavatedSoil / 2000);
+            decimal l_multiplication_value = ((myDecimalConverter(this.fullDepthEquivalentParkingTextBox.Text) - myDecimalConverter(this.ACIThicknessParkingTextBox.Text)) * (myDecimalConverter(this.carLotSqYrdTextBox.Text) + myDecimalConverter(this.carCurbSqYdsTextBox.Text)) + (myDecimalConverter(this.fullDepthEquivalentDriveTextBox.Text) - myDecimalConverter(this.ACIThicknessDrivingTextBox.Text)) * (myDecimalConverter(this.driveSqYdsTextBox.Text) + myDecimalConverter(this.driveCurbSqYdsTextBox.Text)))/ 36 * (27 * excavatedSoil / 2000);
             this.costsFullDepthExcvTonsTextBox.Text = myStringDecimalEnforcer(2, l_multiplication_value.ToString());
         }
 
         private void costsExistingExcvTextBox_calculate()
         {
-            decimal l_multiplication_value = 0;
             // The existing design's depth is surface plus base plus stone inches, less the ACI
             // thickness. Volume and pricing follow the full-depth formula.
-            l_multiplication_value = ((myDecimalConverter(this.specsCarSurfaceInchesTextBox.Text) + myDecimalConverter(this.specsCarBaseInchesTextBox.Text) + myDecimalConverter(this.specsCarStoneInchesTextBox.Text) - myDecimalConverter(this.ACIThicknessParkingTextBox.Text)) * (myDecimalConverter(this.carLotSqYrdTextBox.Text) + myDecimalConverter(this.carCurbSqYdsTextBox.Text)) + (myDecimalConverter(this.specsDriveSurfaceInchesTextBox.Text) + myDecimalConverter(this.specsDriveBaseInchesTextBox.Text) + myDecimalConverter(this.specsDriveStoneInchesTextBox.Text) - myDecimalConverter(this.ACIThicknessDrivingTextBox.Text)) * (myDecimalConverter(this.driveSqYdsTextBox.Text) + myDecimalConverter(this.driveCurbSqYdsTextBox.Text))) / 36 * myDecimalConverter(this.costsExcavationCubicYdTextBox.Text);
+            decimal l_multiplication_value = ((myDecimalConverter(this.specsCarSurfaceInchesTextBox.Text) + myDecimalConverter(this.specsCarBaseInchesTextBox.Text) + myDecimalConverter(this.specsCarStoneInchesTextBox.Text) - myDecimalConverter(this.ACIThicknessParkingTextBox.Text)) * (myDecimalConverter(this.carLotSqYrdTextBox.Text) + myDecimalConverter(this.carCurbSqYdsTextBox.Text)) + (myDecimalConverter(this.specsDriveSurfaceInchesTextBox.Text) + myDecimalConverter(this.specsDriveBaseInchesTextBox.Text) + myDecimalConverter(this.specsDriveStoneInchesTextBox.Text) - myDecimalConverter(this.ACIThicknessDrivingTextBox.Text)) * (myDecimalConverter(this.driveSqYdsTextBox.Text) + myDecimalConverter(this.driveCurbSqYdsTextBox.Text))) / 36 * myDecimalConverter(this.costsExcavationCubicYdTextBox.Text);
             this.costsExistingExcvTextBox.Text = myStringDecimalEnforcer(2, l_multiplication_value.ToString());
         }
 
         private void costsExistingExcvTonsTextBox_calculate()
         {
-            decimal l_multiplication_value = 0;
             // This uses the same volume as the existing excavation cost, converted to tons as in
             // the full-depth tonnage.
-            l_multiplication_value = ((myDecimalConverter(this.specsCarSurfaceInchesTextBox.Text) + myDecimalConverter(this.specsCarBaseInchesTextBox.Text) + myDecimalConverter(this.specsCarStoneInchesTextBox.Text) - myDecimalConverter(this.ACIThicknessParkingTextBox.Text)) * (myDecimalConverter(this.carLotSqYrdTextBox.Text) + myDecimalConverter(this.carCurbSqYdsTextBox.Text)) + (myDecimalConverter(this.specsDriveSurfaceInchesTextBox.Text) + myDecimalConverter(this.specsDriveBaseInchesTextBox.Text) + myDecimalConverter(this.specsDriveStoneInchesTextBox.Text) - myDecimalConverter(this.ACIThicknessDrivingTextBox.Text)) * (myDecimalConverter(this.driveSqYdsTextBox.Text) + myDecimalConverter(this.driveCurbSqYdsTextBox.Text))) / 36 * (27 * excavatedSoil / 2000);
+            decimal l_multiplication_value = ((myDecimalConverter(this.specsCarSurfaceInchesTextBox.Text) + myDecimalConverter(this.specsCarBaseInchesTextBox.Text) + myDecimalConverter(this.specsCarStoneInchesTextBox.Text) - myDecimalConverter(this.ACIThicknessParkingTextBox.Text)) * (myDecimalConverter(this.carLotSqYrdTextBox.Text) + myDecimalConverter(this.carCurbSqYdsTextBox.Text)) + (myDecimalConverter(this.specsDriveSurfaceInchesTextBox.Text) + myDecimalConverter(this.specsDriveBaseInchesTextBox.Text) + myDecimalConverter(this.specsDriveStoneInchesTextBox.Text) - myDecimalConverter(this.ACIThicknessDrivingTextBox.Text)) * (myDecimalConverter(this.driveSqYdsTextBox.Text) + myDecimalConverter(this.driveCurbSqYdsTextBox.Text))) / 36 * (27 * excavatedSoil / 2000);
             this.costsExistingExcvTonsTextBox.Text = myStringDecimalEnforcer(2, l_multiplication_value.ToString());
         }
 
         private void costsConcreteSqYdInTextBox_calculate()
         {
-            decimal l_multiplication_value = 0;
             // A cubic yard covers 36 sq yd at one inch deep, so this is the concrete price per
             // square yard per inch.
-            l_multiplication_value = myDecimalConverter(this.costsConcreteCubicYdTextBox.Text) / 36;
+            decimal l_multiplication_value = myDecimalConverter(this.costsConcreteCubicYdTextBox.Text) / 36;
             this.costsConcreteSqYdInTextBox.Text = myStringDecimalEnforcer(2, l_multiplication_value.ToString());
         }
 
         private void costsCleanResealTextBox_calculate()
         {
-            decimal l_multiplication_value = 0;
             // Total paved area in square yards times joint feet per square yard times the cost per
             // foot gives one clean-and-reseal pass.
-            l_multiplication_value = (myDecimalConverter(this.carLotSqYrdTextBox.Text) + myDecimalConverter(this.carCurbSqYdsTextBox.Text) + myDecimalConverter(this.driveSqYdsTextBox.Text) + myDecimalConverter(this.driveCurbSqYdsTextBox.Text)) * jointingLinealFtSqYd * myDecimalConverter(this.costsCleanAndSealTextBox.Text);
+            decimal l_multiplication_value = (myDecimalConverter(this.carLotSqYrdTextBox.Text) + myDecimalConverter(this.carCurbSqYdsTextBox.Text) + myDecimalConverter(this.driveSqYdsTextBox.Text) + myDecimalConverter(this.driveCurbSqYdsTextBox.Text)) * jointingLinealFtSqYd * myDecimalConverter(this.costsCleanAndSealTextBox.Text);
             this.costsCleanResealTextBox.Text = myStringDecimalEnforcer(2, l_multiplication_value.ToString());
         }
         #endregion		

@@ -653,7 +653,6 @@ namespace BRALAVEX.PavementAnalysis
 			if (e.KeyChar == '.')
 			{
 				string myPattern;
-				myPattern = "";
 				myPattern = costsExcavationCubicYdTextBox.Text;
 				if (myPattern.IndexOf(".") > -1)
 				{
@@ -664,7 +663,6 @@ namespace BRALAVEX.PavementAnalysis
 			else if (e.KeyChar.ToString() == "-")
 			{
 				string myPattern;
-				myPattern = "";
 				myPattern = costsExcavationCubicYdTextBox.Text;
 				if (myPattern.IndexOf("-") > -1)
 				{
@@ -684,7 +682,6 @@ namespace BRALAVEX.PavementAnalysis
 			string myPattern;
 			int myIndex;
 
-			myPattern = "";
 			myPattern = costsExcavationCubicYdTextBox.Text;
 			myIndex = myPattern.IndexOf(".");
 			// A digit is refused once two digits follow the point. For "1.23", the index is 1 and

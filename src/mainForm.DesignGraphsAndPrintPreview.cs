@@ -128,7 +128,7 @@ namespace BRALAVEX.PavementAnalysis
 					// Rounding to whole inches then adding one leaves headroom above the tallest
 					// bar, for example 8.4 becomes 8 and the axis runs to 9, while 8.6 becomes 9
 					// and runs to 10.
-					dACIThicknessDrivingRounded = (decimal)Math.Round(Convert.ToDecimal(dACIThicknessDriving),0);
+					dACIThicknessDrivingRounded = Math.Round(Convert.ToDecimal(dACIThicknessDriving),0);
 					dACIThicknessDrivingRounded += 1;
 					designSummaryGraphDrive.Plot.get_Axis(VtChAxisId.VtChAxisIdY, 1).ValueScale.Maximum = Convert.ToDouble(dACIThicknessDrivingRounded);
 					// Setting the major division equal to the maximum gives one gridline per inch,
@@ -139,7 +139,7 @@ namespace BRALAVEX.PavementAnalysis
 				else if ((dFDABaseThickDriving + dFDASurfaceThickDriving) >= (dSpecsStoneThickDriving + dSpecsBaseThickDriving + dSpecsSurfaceThickDriving) && (dFDABaseThickDriving + dFDASurfaceThickDriving) >= dACIThicknessDriving)
 				{
 					decimal dFDABaseAndSurfaceThickDrivingRounded;
-					dFDABaseAndSurfaceThickDrivingRounded = (decimal)Math.Round(Convert.ToDecimal((dFDABaseThickDriving + dFDASurfaceThickDriving)),0);
+					dFDABaseAndSurfaceThickDrivingRounded = Math.Round(Convert.ToDecimal((dFDABaseThickDriving + dFDASurfaceThickDriving)),0);
 					dFDABaseAndSurfaceThickDrivingRounded += 1;
 					designSummaryGraphDrive.Plot.get_Axis(VtChAxisId.VtChAxisIdY, 1).ValueScale.Maximum = Convert.ToDouble(dFDABaseAndSurfaceThickDrivingRounded);
 					designSummaryGraphDrive.Plot.get_Axis(VtChAxisId.VtChAxisIdY, 1).ValueScale.MajorDivision = Convert.ToInt16(dFDABaseAndSurfaceThickDrivingRounded);
@@ -147,7 +147,7 @@ namespace BRALAVEX.PavementAnalysis
 				else
 				{
 					decimal dSpecsThicknessDrivingRounded;
-					dSpecsThicknessDrivingRounded = (decimal)Math.Round(Convert.ToDecimal((dSpecsStoneThickDriving + dSpecsBaseThickDriving + dSpecsSurfaceThickDriving)),0);
+					dSpecsThicknessDrivingRounded = Math.Round(Convert.ToDecimal((dSpecsStoneThickDriving + dSpecsBaseThickDriving + dSpecsSurfaceThickDriving)),0);
 					dSpecsThicknessDrivingRounded += 1;
 					designSummaryGraphDrive.Plot.get_Axis(VtChAxisId.VtChAxisIdY, 1).ValueScale.Maximum = Convert.ToDouble(dSpecsThicknessDrivingRounded);
 					designSummaryGraphDrive.Plot.get_Axis(VtChAxisId.VtChAxisIdY, 1).ValueScale.MajorDivision = Convert.ToInt16(dSpecsThicknessDrivingRounded);
@@ -236,7 +236,7 @@ namespace BRALAVEX.PavementAnalysis
 					decimal dACIThicknessParkingRounded;
 					// Rounded total plus one sets both the maximum and the one-inch gridline
 					// count, as for the drive lane.
-					dACIThicknessParkingRounded = (decimal)Math.Round(Convert.ToDecimal(dACIThicknessParking),0);
+					dACIThicknessParkingRounded = Math.Round(Convert.ToDecimal(dACIThicknessParking),0);
 					dACIThicknessParkingRounded += 1;
 					designSummaryGraphParking.Plot.get_Axis(VtChAxisId.VtChAxisIdY, 1).ValueScale.Maximum = Convert.ToDouble(dACIThicknessParkingRounded);
 					designSummaryGraphParking.Plot.get_Axis(VtChAxisId.VtChAxisIdY, 1).ValueScale.MajorDivision = Convert.ToInt16(dACIThicknessParkingRounded);
@@ -244,7 +244,7 @@ namespace BRALAVEX.PavementAnalysis
 				else if ((dFDABaseThickParking + dFDASurfaceThickParking) >= (dSpecsStoneThickParking + dSpecsBaseThickParking + dSpecsSurfaceThickParking) && (dFDABaseThickParking + dFDASurfaceThickParking) >= dACIThicknessParking)
 				{
 					decimal dFDABaseAndSurfaceThickParkingRounded;
-					dFDABaseAndSurfaceThickParkingRounded = (decimal)Math.Round(Convert.ToDecimal((dFDABaseThickParking + dFDASurfaceThickParking)),0);
+					dFDABaseAndSurfaceThickParkingRounded = Math.Round(Convert.ToDecimal((dFDABaseThickParking + dFDASurfaceThickParking)),0);
 					dFDABaseAndSurfaceThickParkingRounded += 1;
 					designSummaryGraphParking.Plot.get_Axis(VtChAxisId.VtChAxisIdY, 1).ValueScale.Maximum = Convert.ToDouble(dFDABaseAndSurfaceThickParkingRounded);
 					designSummaryGraphParking.Plot.get_Axis(VtChAxisId.VtChAxisIdY, 1).ValueScale.MajorDivision = Convert.ToInt16(dFDABaseAndSurfaceThickParkingRounded);
@@ -252,7 +252,7 @@ namespace BRALAVEX.PavementAnalysis
 				else
 				{
 					decimal dSpecsThicknessDrivingRounded;
-					dSpecsThicknessDrivingRounded = (decimal)Math.Round(Convert.ToDecimal((dSpecsStoneThickParking + dSpecsBaseThickParking + dSpecsSurfaceThickParking)),0);
+					dSpecsThicknessDrivingRounded = Math.Round(Convert.ToDecimal((dSpecsStoneThickParking + dSpecsBaseThickParking + dSpecsSurfaceThickParking)),0);
 					dSpecsThicknessDrivingRounded += 1;
 					designSummaryGraphParking.Plot.get_Axis(VtChAxisId.VtChAxisIdY, 1).ValueScale.Maximum = Convert.ToDouble(dSpecsThicknessDrivingRounded);
 					designSummaryGraphParking.Plot.get_Axis(VtChAxisId.VtChAxisIdY, 1).ValueScale.MajorDivision = Convert.ToInt16(dSpecsThicknessDrivingRounded);
@@ -481,7 +481,7 @@ namespace BRALAVEX.PavementAnalysis
 			// The header text is measured and laid out from the shared m_nFirstCharOnPage; the
 			// page count depends on this field, so it must point at the start of the text before
 			// each print job begins.
-			m_nFirstCharOnPage = GraphHeaderRichTextBox.FormatRange(false, e, (int)m_nFirstCharOnPage, GraphHeaderRichTextBox.TextLength);
+			m_nFirstCharOnPage = GraphHeaderRichTextBox.FormatRange(false, e, m_nFirstCharOnPage, GraphHeaderRichTextBox.TextLength);
 			// More pages are requested only while header text remains, and the graph is drawn
 			// again on every such page.
 			if (m_nFirstCharOnPage < GraphHeaderRichTextBox.TextLength)
@@ -540,7 +540,7 @@ namespace BRALAVEX.PavementAnalysis
 		{
 			// The drive graph page follows the same steps as the parking graph page, including
 			// undocking for the resize and restoring Fill at the end.
-			m_nFirstCharOnPage = GraphHeaderRichTextBox.FormatRange(false, e, (int)m_nFirstCharOnPage, GraphHeaderRichTextBox.TextLength);
+			m_nFirstCharOnPage = GraphHeaderRichTextBox.FormatRange(false, e, m_nFirstCharOnPage, GraphHeaderRichTextBox.TextLength);
 			if (m_nFirstCharOnPage < GraphHeaderRichTextBox.TextLength)
 			{
 				e.HasMorePages = true;
@@ -590,7 +590,7 @@ namespace BRALAVEX.PavementAnalysis
 		{
 			// Cost summaries print text only; FormatRange returns the index of the first character
 			// not yet printed, which feeds the next page.
-			m_nFirstCharOnPage = ACICostSummaryRichTextBox.FormatRange(false, e, (int)m_nFirstCharOnPage, ACICostSummaryRichTextBox.TextLength);
+			m_nFirstCharOnPage = ACICostSummaryRichTextBox.FormatRange(false, e, m_nFirstCharOnPage, ACICostSummaryRichTextBox.TextLength);
 			// Printing stops once the returned index reaches the end of the text.
 			if (m_nFirstCharOnPage < ACICostSummaryRichTextBox.TextLength)
 			{
@@ -604,7 +604,7 @@ namespace BRALAVEX.PavementAnalysis
 
 		private void FDACostSummaryPrintDocument_PrintPage(object sender, System.Drawing.Printing.PrintPageEventArgs e)
 		{
-			m_nFirstCharOnPage = FDACostSummaryRichTextBox.FormatRange(false, e, (int)m_nFirstCharOnPage, FDACostSummaryRichTextBox.TextLength);
+			m_nFirstCharOnPage = FDACostSummaryRichTextBox.FormatRange(false, e, m_nFirstCharOnPage, FDACostSummaryRichTextBox.TextLength);
 			if (m_nFirstCharOnPage < FDACostSummaryRichTextBox.TextLength)
 			{
 				e.HasMorePages = true;
@@ -617,7 +617,7 @@ namespace BRALAVEX.PavementAnalysis
 
 		private void ExistingDesignCostSummaryPrintDocument_PrintPage(object sender, System.Drawing.Printing.PrintPageEventArgs e)
 		{
-			m_nFirstCharOnPage = ExistingDesignCostSummaryRichTextBox.FormatRange(false, e, (int)m_nFirstCharOnPage, ExistingDesignCostSummaryRichTextBox.TextLength);
+			m_nFirstCharOnPage = ExistingDesignCostSummaryRichTextBox.FormatRange(false, e, m_nFirstCharOnPage, ExistingDesignCostSummaryRichTextBox.TextLength);
 			if (m_nFirstCharOnPage < ExistingDesignCostSummaryRichTextBox.TextLength)
 			{
 				e.HasMorePages = true;
@@ -631,7 +631,7 @@ namespace BRALAVEX.PavementAnalysis
 
 		private void ACICostSummaryGraphPrintDocument_PrintPage(object sender, System.Drawing.Printing.PrintPageEventArgs e)
 		{
-			m_nFirstCharOnPage = GraphHeaderRichTextBox.FormatRange(false, e, (int)m_nFirstCharOnPage, GraphHeaderRichTextBox.TextLength);
+			m_nFirstCharOnPage = GraphHeaderRichTextBox.FormatRange(false, e, m_nFirstCharOnPage, GraphHeaderRichTextBox.TextLength);
 			if (m_nFirstCharOnPage < GraphHeaderRichTextBox.TextLength)
 			{
 				e.HasMorePages = true;
@@ -677,7 +677,7 @@ namespace BRALAVEX.PavementAnalysis
 
 		private void FDACostSummaryGraphPrintDocument_PrintPage(object sender, System.Drawing.Printing.PrintPageEventArgs e)
 		{
-			m_nFirstCharOnPage = GraphHeaderRichTextBox.FormatRange(false, e, (int)m_nFirstCharOnPage, GraphHeaderRichTextBox.TextLength);
+			m_nFirstCharOnPage = GraphHeaderRichTextBox.FormatRange(false, e, m_nFirstCharOnPage, GraphHeaderRichTextBox.TextLength);
 			if (m_nFirstCharOnPage < GraphHeaderRichTextBox.TextLength)
 			{
 				e.HasMorePages = true;
@@ -721,7 +721,7 @@ namespace BRALAVEX.PavementAnalysis
 
 		private void ExistingDesignCostSummaryGraphPrintDocument_PrintPage(object sender, System.Drawing.Printing.PrintPageEventArgs e)
 		{
-			m_nFirstCharOnPage = GraphHeaderRichTextBox.FormatRange(false, e, (int)m_nFirstCharOnPage, GraphHeaderRichTextBox.TextLength);
+			m_nFirstCharOnPage = GraphHeaderRichTextBox.FormatRange(false, e, m_nFirstCharOnPage, GraphHeaderRichTextBox.TextLength);
 			if (m_nFirstCharOnPage < GraphHeaderRichTextBox.TextLength)
 			{
 				e.HasMorePages = true;
@@ -765,7 +765,7 @@ namespace BRALAVEX.PavementAnalysis
 
 		private void ACIBreakEvenGraphPrintDocument_PrintPage(object sender, System.Drawing.Printing.PrintPageEventArgs e)
 		{
-			m_nFirstCharOnPage = GraphHeaderRichTextBox.FormatRange(false, e, (int)m_nFirstCharOnPage, GraphHeaderRichTextBox.TextLength);
+			m_nFirstCharOnPage = GraphHeaderRichTextBox.FormatRange(false, e, m_nFirstCharOnPage, GraphHeaderRichTextBox.TextLength);
 			if (m_nFirstCharOnPage < GraphHeaderRichTextBox.TextLength)
 			{
 				e.HasMorePages = true;

@@ -18,8 +18,7 @@ namespace BRALAVEX.PavementAnalysis
                 // handler recomputes the equivalent concrete thickness, which in turn updates the
                 // under-4-inch warning, so one keystroke here refreshes the whole chain.
                 carAsphaltSpecsParameters.surfaceCourseThickness = (Convert.ToDecimal(specsCarSurfaceInchesTextBox.Text));
-                decimal strNumber = new decimal();
-                strNumber = PAD.AsphaltSpecsStructuralNumber(carAsphaltSpecsParameters);
+                decimal strNumber = PAD.AsphaltSpecsStructuralNumber(carAsphaltSpecsParameters);
                 // decimal.Round with two places uses banker's rounding. For example, 2.345 becomes
                 // 2.34 and 2.355 becomes 2.36, so a midpoint value can show one cent lower than
                 // expected.
@@ -29,8 +28,7 @@ namespace BRALAVEX.PavementAnalysis
             catch
             {
                 carAsphaltSpecsParameters.surfaceCourseThickness = new decimal(0);
-                decimal strNumber = new decimal();
-                strNumber = PAD.AsphaltSpecsStructuralNumber(carAsphaltSpecsParameters);
+                decimal strNumber = PAD.AsphaltSpecsStructuralNumber(carAsphaltSpecsParameters);
                 strNumber = decimal.Round(strNumber, 2);
                 specsCarStructuralTextBox.Text = strNumber.ToString();
             }
@@ -74,16 +72,14 @@ namespace BRALAVEX.PavementAnalysis
                 // The bituminous-treated base layer works like the surface layer: unparseable text
                 // counts as zero, and the structural number is always recomputed and stored.
                 carAsphaltSpecsParameters.bituminousTreatedBaseThickness = (Convert.ToDecimal(specsCarBaseInchesTextBox.Text));
-                decimal strNumber = new decimal();
-                strNumber = PAD.AsphaltSpecsStructuralNumber(carAsphaltSpecsParameters);
+                decimal strNumber = PAD.AsphaltSpecsStructuralNumber(carAsphaltSpecsParameters);
                 strNumber = decimal.Round(strNumber, 2);
                 specsCarStructuralTextBox.Text = strNumber.ToString();
             }
             catch
             {
                 carAsphaltSpecsParameters.bituminousTreatedBaseThickness = new decimal(0);
-                decimal strNumber = new decimal();
-                strNumber = PAD.AsphaltSpecsStructuralNumber(carAsphaltSpecsParameters);
+                decimal strNumber = PAD.AsphaltSpecsStructuralNumber(carAsphaltSpecsParameters);
                 strNumber = decimal.Round(strNumber, 2);
                 specsCarStructuralTextBox.Text = strNumber.ToString();
             }
@@ -114,16 +110,14 @@ namespace BRALAVEX.PavementAnalysis
                 // SpecsCarBaseInches. The bituminous box feeds bituminousTreatedBaseThickness and
                 // is saved as SpecsCarBituminousInches.
                 carAsphaltSpecsParameters.baseCourseThickness = (Convert.ToDecimal(specsCarStoneInchesTextBox.Text));
-                decimal strNumber = new decimal();
-                strNumber = PAD.AsphaltSpecsStructuralNumber(carAsphaltSpecsParameters);
+                decimal strNumber = PAD.AsphaltSpecsStructuralNumber(carAsphaltSpecsParameters);
                 strNumber = decimal.Round(strNumber, 2);
                 specsCarStructuralTextBox.Text = strNumber.ToString();
             }
             catch
             {
                 carAsphaltSpecsParameters.baseCourseThickness = new decimal(0);
-                decimal strNumber = new decimal();
-                strNumber = PAD.AsphaltSpecsStructuralNumber(carAsphaltSpecsParameters);
+                decimal strNumber = PAD.AsphaltSpecsStructuralNumber(carAsphaltSpecsParameters);
                 strNumber = decimal.Round(strNumber, 2);
                 specsCarStructuralTextBox.Text = strNumber.ToString();
             }
@@ -154,16 +148,14 @@ namespace BRALAVEX.PavementAnalysis
                 // The drive area keeps its own parameter object, so edits here never change the
                 // car-area structural number.
                 driveAsphaltSpecsParameters.surfaceCourseThickness = (Convert.ToDecimal(specsDriveSurfaceInchesTextBox.Text));
-                decimal strNumber = new decimal();
-                strNumber = PAD.AsphaltSpecsStructuralNumber(driveAsphaltSpecsParameters);
+                decimal strNumber = PAD.AsphaltSpecsStructuralNumber(driveAsphaltSpecsParameters);
                 strNumber = decimal.Round(strNumber, 2);
                 specsDriveStructuralTextBox.Text = strNumber.ToString();
             }
             catch
             {
                 driveAsphaltSpecsParameters.surfaceCourseThickness = new decimal(0);
-                decimal strNumber = new decimal();
-                strNumber = PAD.AsphaltSpecsStructuralNumber(driveAsphaltSpecsParameters);
+                decimal strNumber = PAD.AsphaltSpecsStructuralNumber(driveAsphaltSpecsParameters);
                 strNumber = decimal.Round(strNumber, 2);
                 specsDriveStructuralTextBox.Text = strNumber.ToString();
             }
@@ -179,16 +171,14 @@ namespace BRALAVEX.PavementAnalysis
             try
             {
                 driveAsphaltSpecsParameters.bituminousTreatedBaseThickness = (Convert.ToDecimal(specsDriveBaseInchesTextBox.Text));
-                decimal strNumber = new decimal();
-                strNumber = PAD.AsphaltSpecsStructuralNumber(driveAsphaltSpecsParameters);
+                decimal strNumber = PAD.AsphaltSpecsStructuralNumber(driveAsphaltSpecsParameters);
                 strNumber = decimal.Round(strNumber, 2);
                 specsDriveStructuralTextBox.Text = strNumber.ToString();
             }
             catch
             {
                 driveAsphaltSpecsParameters.bituminousTreatedBaseThickness = new decimal(0);
-                decimal strNumber = new decimal();
-                strNumber = PAD.AsphaltSpecsStructuralNumber(driveAsphaltSpecsParameters);
+                decimal strNumber = PAD.AsphaltSpecsStructuralNumber(driveAsphaltSpecsParameters);
                 strNumber = decimal.Round(strNumber, 2);
                 specsDriveStructuralTextBox.Text = strNumber.ToString();
             }
@@ -231,16 +221,14 @@ namespace BRALAVEX.PavementAnalysis
                 // The stone box feeds baseCourseThickness and is stored as SpecsDriveBaseInches,
                 // the same pairing the car side uses.
                 driveAsphaltSpecsParameters.baseCourseThickness = (Convert.ToDecimal(specsDriveStoneInchesTextBox.Text));
-                decimal strNumber = new decimal();
-                strNumber = PAD.AsphaltSpecsStructuralNumber(driveAsphaltSpecsParameters);
+                decimal strNumber = PAD.AsphaltSpecsStructuralNumber(driveAsphaltSpecsParameters);
                 strNumber = decimal.Round(strNumber, 2);
                 specsDriveStructuralTextBox.Text = strNumber.ToString();
             }
             catch
             {
                 driveAsphaltSpecsParameters.baseCourseThickness = new decimal(0);
-                decimal strNumber = new decimal();
-                strNumber = PAD.AsphaltSpecsStructuralNumber(driveAsphaltSpecsParameters);
+                decimal strNumber = PAD.AsphaltSpecsStructuralNumber(driveAsphaltSpecsParameters);
                 strNumber = decimal.Round(strNumber, 2);
                 specsDriveStructuralTextBox.Text = strNumber.ToString();
             }

@@ -66,8 +66,7 @@ namespace BRALAVEX.PavementAnalysis
 		{
 			if (PAD.IsSaved != true)
 			{	//	MessageBox Open Menu Item Status.
-				DialogResult saveResult = new DialogResult ();
-				saveResult = MessageBox.Show("Save Pavement Analysis Document Before Exiting?", "Exit Application",
+				DialogResult saveResult = MessageBox.Show("Save Pavement Analysis Document Before Exiting?", "Exit Application",
 					MessageBoxButtons.YesNoCancel, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button1);
 				// Cancel falls through both branches, so no file dialog appears. The dialog's
 				// result is not read here.
@@ -381,10 +380,9 @@ namespace BRALAVEX.PavementAnalysis
 		{
 			try
 			{
-				decimal d = new decimal();
 				// Empty or non-numeric text makes Convert.ToDecimal throw, which leads to the
 				// catch that blanks both boxes.
-				d = PAD.SqFtToSqYds(Convert.ToDecimal(carLotTextBox.Text));
+				decimal d = PAD.SqFtToSqYds(Convert.ToDecimal(carLotTextBox.Text));
 				// Math.Round with no mode uses banker's rounding to whole square yards: 12.5
 				// becomes 12, and 13.5 becomes 14.
 				d = System.Math.Round(d, 0);
@@ -409,8 +407,7 @@ namespace BRALAVEX.PavementAnalysis
 		{
 			try
 			{
-				decimal d = new decimal();
-				d = PAD.SqFtToSqYds(Convert.ToDecimal(driveLotTextBox.Text));
+				decimal d = PAD.SqFtToSqYds(Convert.ToDecimal(driveLotTextBox.Text));
 				d = System.Math.Round(d, 0);
 				driveSqYdsTextBox.Text = d.ToString();
 			}
@@ -533,19 +530,17 @@ namespace BRALAVEX.PavementAnalysis
                     // not forced into the catch.
                     if (carCurbLnFtTextBox.Text.Length > 0)
                     {
-                        decimal d = new decimal();
                         // The width comes straight from the selected item. This matches the
                         // PAD.CurbWidthValue just assigned, so the result agrees with the
                         // TextChanged path.
-                        d = PAD.LinearFtToSqYds(Convert.ToDecimal(carCurbLnFtTextBox.Text), Convert.ToDecimal(lb.ItemValue));
+                        decimal d = PAD.LinearFtToSqYds(Convert.ToDecimal(carCurbLnFtTextBox.Text), Convert.ToDecimal(lb.ItemValue));
                         d = Math.Round(d, 0);
                         carCurbSqYdsTextBox.Text = d.ToString();
                         PAD.CarCurbSqYds = carCurbSqYdsTextBox.Text;
                     }
                     if (driveCurbTextBox.Text.Length > 0)
                     {
-                        decimal d = new decimal();
-                        d = PAD.LinearFtToSqYds(Convert.ToDecimal(driveCurbTextBox.Text), Convert.ToDecimal(lb.ItemValue));
+                        decimal d = PAD.LinearFtToSqYds(Convert.ToDecimal(driveCurbTextBox.Text), Convert.ToDecimal(lb.ItemValue));
                         d = Math.Round(d, 0);
                         driveCurbSqYdsTextBox.Text = d.ToString();
                         PAD.DriveCurbSqYds = driveCurbSqYdsTextBox.Text;
@@ -577,13 +572,11 @@ namespace BRALAVEX.PavementAnalysis
                     PAD.SpecsDriveSurfaceValue = lb.ItemValue;
                     PAD.SpecsCarSurfaceText = lb.ItemText;
                     PAD.SpecsDriveSurfaceText = lb.ItemText;
-                    decimal d = new decimal();
-                    d = PAD.AsphaltSpecsStructuralNumber(carAsphaltSpecsParameters);
+                    decimal d = PAD.AsphaltSpecsStructuralNumber(carAsphaltSpecsParameters);
                     // Structural numbers are shown to two decimals. A raw 3.455 becomes 3.46 under
                     // banker's rounding, since it rounds to the even last digit.
                     d = System.Math.Round(d, 2);
                     specsCarStructuralTextBox.Text = d.ToString();
-                    d = new decimal();
                     d = PAD.AsphaltSpecsStructuralNumber(driveAsphaltSpecsParameters);
                     d = System.Math.Round(d, 2);
                     specsDriveStructuralTextBox.Text = d.ToString();
@@ -611,11 +604,9 @@ namespace BRALAVEX.PavementAnalysis
                     PAD.SpecsDriveBituminousValue = lb.ItemValue;
                     PAD.SpecsCarBituminousText = lb.ItemText;
                     PAD.SpecsDriveBituminousText = lb.ItemText;
-                    decimal d = new decimal();
-                    d = PAD.AsphaltSpecsStructuralNumber(carAsphaltSpecsParameters);
+                    decimal d = PAD.AsphaltSpecsStructuralNumber(carAsphaltSpecsParameters);
                     d = System.Math.Round(d, 2);
                     specsCarStructuralTextBox.Text = d.ToString();
-                    d = new decimal();
                     d = PAD.AsphaltSpecsStructuralNumber(driveAsphaltSpecsParameters);
                     d = System.Math.Round(d, 2);
                     specsDriveStructuralTextBox.Text = d.ToString();
@@ -641,11 +632,9 @@ namespace BRALAVEX.PavementAnalysis
                     PAD.SpecsDriveBaseValue = lb.ItemValue;
                     PAD.SpecsCarBaseText = lb.ItemText;
                     PAD.SpecsDriveBaseText = lb.ItemText;
-                    decimal d = new decimal();
-                    d = PAD.AsphaltSpecsStructuralNumber(carAsphaltSpecsParameters);
+                    decimal d = PAD.AsphaltSpecsStructuralNumber(carAsphaltSpecsParameters);
                     d = System.Math.Round(d, 2);
                     specsCarStructuralTextBox.Text = d.ToString();
-                    d = new decimal();
                     d = PAD.AsphaltSpecsStructuralNumber(driveAsphaltSpecsParameters);
                     d = System.Math.Round(d, 2);
                     specsDriveStructuralTextBox.Text = d.ToString();

@@ -360,8 +360,7 @@ namespace BRALAVEX.PavementAnalysis
             // saving, and Yes saves before the shared objects are closed.
             if (!PAD.IsSaved)
             {
-                DialogResult result = new DialogResult();
-                result = MessageBox.Show("Save Pavement Analysis Document Before Existing?", "Exit Application", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button1);
+                DialogResult result = MessageBox.Show("Save Pavement Analysis Document Before Existing?", "Exit Application", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button1);
                 if (result == DialogResult.Cancel)
                 {
                     e.Cancel = true;
@@ -642,8 +641,7 @@ namespace BRALAVEX.PavementAnalysis
                 {
                     if (e.KeyChar == '.')
                     {
-                        string tb = "";
-                        tb = text;
+                        string tb = text;
 
                         // A second decimal point is refused if one is already in the text.
                         if (tb.IndexOf(".") > -1)
@@ -658,8 +656,7 @@ namespace BRALAVEX.PavementAnalysis
                 }
                 else if (Char.IsDigit(e.KeyChar))
                 {
-                    string tb = "";
-                    tb = text;
+                    string tb = text;
 
                     int decimalLocation = tb.IndexOf(".");
                     if (decimalLocation > -1)
