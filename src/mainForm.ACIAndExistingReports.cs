@@ -16,13 +16,13 @@ namespace BRALAVEX.PavementAnalysis
         /// </summary>
         private void CostSummaryExisting_BuildReport()
         {
-            // Running totals for the car and drive areas, the stone rate, and the areas in square
-            // feet. All start at zero because the report reads them only after they are set.
-            decimal tCPrice = 0;
-            decimal tDPrice = 0;
-            decimal ps = 0;
-            decimal dps = 0;
-            decimal ta = 0;
+            // Costs of the car and drive areas, the other base rate, and the areas in square feet.
+            // All start at zero because the report reads them only after they are set.
+            decimal carCost = 0;
+            decimal driveCost = 0;
+            decimal carSqFt = 0;
+            decimal driveSqFt = 0;
+            decimal otherBaseCost = 0;
 
             // Update the Multiplication Factors Object.
             GetMultiplicationFactors(multiFactorsObj);
@@ -48,21 +48,21 @@ namespace BRALAVEX.PavementAnalysis
             strBldr.Append(preparedForTextBox.Text.PadRight(40, LCHARSPACE));
             strBldr.Append(LSTRCARSQFT.PadLeft(30, LCHARSPACE));
             // The two square yard figures are summed and turned into square feet. For example, 100
-            // + 20 sq yd is 120 * 9 = 1080 sq ft. ps and dps stay in square feet for the
-            // per-square-foot lines further down.
-            ps = (DecimalFromBox(carLotSqYrdTextBox) + DecimalFromBox(carCurbSqYdsTextBox)) * 9;
-            strBldr.Append(DecimalToString(ps, 8));
+            // + 20 sq yd is 120 * 9 = 1080 sq ft. carSqFt and driveSqFt stay in square feet for
+            // the per-square-foot lines further down.
+            carSqFt = (DecimalFromBox(carLotSqYrdTextBox) + DecimalFromBox(carCurbSqYdsTextBox)) * 9;
+            strBldr.Append(DecimalToString(carSqFt, 8));
             PutNewLine(strBldr);
 
             strBldr.Append(LSTRPROJNAME);
             strBldr.Append(projectTextBox.Text.PadRight(40, LCHARSPACE));
             strBldr.Append(LSTRDRIVESQFT.PadLeft(30, LCHARSPACE));
-            dps = (DecimalFromBox(driveSqYdsTextBox) + DecimalFromBox(driveCurbSqYdsTextBox)) * 9;
-            strBldr.Append(DecimalToString(dps, 8));
+            driveSqFt = (DecimalFromBox(driveSqYdsTextBox) + DecimalFromBox(driveCurbSqYdsTextBox)) * 9;
+            strBldr.Append(DecimalToString(driveSqFt, 8));
             PutNewLine(strBldr);
 
             strBldr.Append(LSTRTOTALSQFT.PadLeft(84, LCHARSPACE));
-            strBldr.Append(DecimalToString(ps + dps, 8));
+            strBldr.Append(DecimalToString(carSqFt + driveSqFt, 8));
             PutNewLine(strBldr);
             PutNewLine(strBldr);
 
@@ -146,11 +146,11 @@ namespace BRALAVEX.PavementAnalysis
             // selection (-1) also falls to the aggregate price.
             if (specsCarBaseComboBox.SelectedIndex < 2)
             {
-                ta = DecimalFromBox(costsAggregateBaseSqYdInTextBox);
+                otherBaseCost = DecimalFromBox(costsAggregateBaseSqYdInTextBox);
             }
             else
             {
-                ta = DecimalFromBox(costsStabilizedSoilTextBox);
+                otherBaseCost = DecimalFromBox(costsStabilizedSoilTextBox);
             }
 
             // Cost Initial Summary.
@@ -163,21 +163,21 @@ namespace BRALAVEX.PavementAnalysis
             // example, 3 in gives 0.25; times 4000 gives 1000; times a factor of 145 gives 145000;
             // / 2000 gives 72.5; times 60 gives 4350. The stone layer is priced per inch per
             // square yard at the rate picked above, and curb is priced per linear foot.
-            tCPrice = DecimalFromBox(specsCarSurfaceInchesTextBox) / 12 * DecimalFromBox(carLotTextBox) * asphSurfaceCourse / 2000 * DecimalFromBox(costsSurfaceAsphaltTextBox)
+            carCost = DecimalFromBox(specsCarSurfaceInchesTextBox) / 12 * DecimalFromBox(carLotTextBox) * asphSurfaceCourse / 2000 * DecimalFromBox(costsSurfaceAsphaltTextBox)
                     + DecimalFromBox(specsCarBaseInchesTextBox) / 12 * DecimalFromBox(carLotTextBox) * asphBaseCourse / 2000 * DecimalFromBox(costsBlackBaseTextBox) 
-                    + DecimalFromBox(specsCarStoneInchesTextBox) * DecimalFromBox(carLotSqYrdTextBox) * ta
+                    + DecimalFromBox(specsCarStoneInchesTextBox) * DecimalFromBox(carLotSqYrdTextBox) * otherBaseCost
                     + DecimalFromBox(carCurbLnFtTextBox) * DecimalFromBox(costsConcreteCurbTextBox);
-            strBldr.Append(DecimalToString(tCPrice, 15));
+            strBldr.Append(DecimalToString(carCost, 15));
             PutNewLine(strBldr);
 
             strBldr.Append(LSTRDRIVEAREACOST.PadRight(40, LCHARSPACE));
             // Same layer formula as the car area, applied to the drive quantities. It shares the
             // surface and base unit prices and the stone rate chosen above.
-            tDPrice = DecimalFromBox(specsDriveSurfaceInchesTextBox) / 12 * DecimalFromBox(driveLotTextBox) * asphSurfaceCourse / 2000 * DecimalFromBox(costsSurfaceAsphaltTextBox)
+            driveCost = DecimalFromBox(specsDriveSurfaceInchesTextBox) / 12 * DecimalFromBox(driveLotTextBox) * asphSurfaceCourse / 2000 * DecimalFromBox(costsSurfaceAsphaltTextBox)
                     + DecimalFromBox(specsDriveBaseInchesTextBox) / 12 * DecimalFromBox(driveLotTextBox) * asphBaseCourse / 2000 * DecimalFromBox(costsBlackBaseTextBox) 
-                    + DecimalFromBox(specsDriveStoneInchesTextBox) * DecimalFromBox(driveSqYdsTextBox) * ta
+                    + DecimalFromBox(specsDriveStoneInchesTextBox) * DecimalFromBox(driveSqYdsTextBox) * otherBaseCost
                     + DecimalFromBox(driveCurbTextBox) * DecimalFromBox(costsConcreteCurbTextBox);
-            strBldr.Append(DecimalToString(tDPrice, 15));
+            strBldr.Append(DecimalToString(driveCost, 15));
             PutNewLine(strBldr);
 
             // The excavation cost is printed as entered, while the total below adds its parsed
@@ -191,30 +191,30 @@ namespace BRALAVEX.PavementAnalysis
             PutNewLine(strBldr);
 
             strBldr.Append(LSTRTOTINITCOST.PadLeft(40, LCHARSPACE)); ;
-            strBldr.Append(DecimalToString(tCPrice + tDPrice + DecimalFromBox(costsExistingExcvTextBox) + DecimalFromBox(costsAddlLightingTextBox), 15));
+            strBldr.Append(DecimalToString(carCost + driveCost + DecimalFromBox(costsExistingExcvTextBox) + DecimalFromBox(costsAddlLightingTextBox), 15));
             PutNewLine(strBldr);
             PutNewLine(strBldr);
 
             strBldr.Append(LSTRCARPERSQFT.PadRight(40, LCHARSPACE));
             // A zero area prints 0 instead of dividing, so an empty area never throws
             // DivideByZeroException.
-            strBldr.Append(DecimalToString(ps == 0 ? 0 : tCPrice / ps, 15));
+            strBldr.Append(DecimalToString(carSqFt == 0 ? 0 : carCost / carSqFt, 15));
             PutNewLine(strBldr);
 
             strBldr.Append(LSTRDRIVEPERSQFT.PadRight(40, LCHARSPACE));
-            strBldr.Append(DecimalToString(dps == 0 ? 0 : tDPrice / dps, 15));
+            strBldr.Append(DecimalToString(driveSqFt == 0 ? 0 : driveCost / driveSqFt, 15));
             PutNewLine(strBldr);
 
             strBldr.Append(LSTRTOTPROJECTPERSQFT.PadLeft(40, LCHARSPACE));
             // The project rate spreads the full initial cost over the combined area, including the
             // excavation and lighting extras that are not tied to either area.
-            strBldr.Append(DecimalToString((ps + dps) == 0 ? 0 : (tCPrice + tDPrice + DecimalFromBox(costsExistingExcvTextBox) + DecimalFromBox(costsAddlLightingTextBox)) / (ps + dps), 15));
+            strBldr.Append(DecimalToString((carSqFt + driveSqFt) == 0 ? 0 : (carCost + driveCost + DecimalFromBox(costsExistingExcvTextBox) + DecimalFromBox(costsAddlLightingTextBox)) / (carSqFt + driveSqFt), 15));
             PutNewLine(strBldr);
             PutNewLine(strBldr);
 
             strBldr.Append(LSTRMAINTCOSTSUMMARY);
             strBldr.Append(LSTRANNUALMAINT.PadRight(40, LCHARSPACE));
-            strBldr.Append(DecimalToString(((ps / 9) + (dps / 9)) * DecimalFromBox(costsMaintenanceAsphaltTextBox), 15));
+            strBldr.Append(DecimalToString(((carSqFt / 9) + (driveSqFt / 9)) * DecimalFromBox(costsMaintenanceAsphaltTextBox), 15));
             PutNewLine(strBldr);
 
             strBldr.Append(LSTRCOSTSEALCOAT.PadRight(40, LCHARSPACE));
@@ -311,9 +311,9 @@ namespace BRALAVEX.PavementAnalysis
         /// </summary>
         private void UpdateCostSummaryACIReport()
         {
-            decimal tMaxBaseAreaSquareYards = 0;
-            decimal tMaxDriveAreaSquareYards = 0; ;
-            decimal tMaxOverallSquareYards = 0;
+            decimal tMaxBaseAreaSquareFeet = 0;
+            decimal tMaxDriveAreaSquareFeet = 0; ;
+            decimal tMaxOverallSquareFeet = 0;
             decimal calculatedMaxBaseAreaCost = 0;
             decimal calculatedMaxDriveAreaCost = 0;
             decimal calculatedMaxOverallCost = 0;
@@ -348,43 +348,43 @@ namespace BRALAVEX.PavementAnalysis
             // Curb length times curb width / 12 is added as extra area. For example, 300 ft * 6 /
             // 12 = 150 added to the lot figure. The result is rounded to a whole number before it
             // is displayed or divided.
-            tMaxBaseAreaSquareYards = DecimalFromBox(carLotTextBox) + (DecimalFromBox(carCurbLnFtTextBox) * DecimalFromBox(curbWidthComboBox) / 12);
-            tMaxBaseAreaSquareYards = Math.Round(tMaxBaseAreaSquareYards, 0);
+            tMaxBaseAreaSquareFeet = DecimalFromBox(carLotTextBox) + (DecimalFromBox(carCurbLnFtTextBox) * DecimalFromBox(curbWidthComboBox) / 12);
+            tMaxBaseAreaSquareFeet = Math.Round(tMaxBaseAreaSquareFeet, 0);
 
-            tMaxDriveAreaSquareYards = DecimalFromBox(driveLotTextBox) + (DecimalFromBox(driveCurbTextBox) * DecimalFromBox(curbWidthComboBox) / 12);
-            tMaxDriveAreaSquareYards = Math.Round(tMaxDriveAreaSquareYards, 0);
+            tMaxDriveAreaSquareFeet = DecimalFromBox(driveLotTextBox) + (DecimalFromBox(driveCurbTextBox) * DecimalFromBox(curbWidthComboBox) / 12);
+            tMaxDriveAreaSquareFeet = Math.Round(tMaxDriveAreaSquareFeet, 0);
 
             // The overall figure is the sum of the already rounded parts, so the three displayed
             // areas always add up.
-            tMaxOverallSquareYards = tMaxBaseAreaSquareYards + tMaxDriveAreaSquareYards;
-            tMaxOverallSquareYards = Math.Round(tMaxOverallSquareYards, 0);
+            tMaxOverallSquareFeet = tMaxBaseAreaSquareFeet + tMaxDriveAreaSquareFeet;
+            tMaxOverallSquareFeet = Math.Round(tMaxOverallSquareFeet, 0);
 
             // Every value in a column is left-padded to the longest formatted string among them,
             // which right-aligns the column in the template. For example, "1,234" and "12" at
             // width 5 give "12" three spaces. A value that is already longest gets no padding,
             // because the loop runs zero times.
-            tMaxLen = GetLongestLength(tMaxDriveAreaSquareYards.ToString(LSTR_STD_FORMAT), tMaxBaseAreaSquareYards.ToString(LSTR_STD_FORMAT), tMaxOverallSquareYards.ToString(LSTR_STD_FORMAT));
+            tMaxLen = GetLongestLength(tMaxDriveAreaSquareFeet.ToString(LSTR_STD_FORMAT), tMaxBaseAreaSquareFeet.ToString(LSTR_STD_FORMAT), tMaxOverallSquareFeet.ToString(LSTR_STD_FORMAT));
             tempStr = "";
 
-            for (int x = 1; x <= (tMaxLen - tMaxDriveAreaSquareYards.ToString(LSTR_STD_FORMAT).Length); x++)
+            for (int x = 1; x <= (tMaxLen - tMaxDriveAreaSquareFeet.ToString(LSTR_STD_FORMAT).Length); x++)
             {
                 tempStr += " ";
             }
-            ACICostSummaryRichTextBox.Rtf = ACICostSummaryRichTextBox.Rtf.Replace("**DSQFt**", tempStr + tMaxDriveAreaSquareYards.ToString(LSTR_STD_FORMAT));
+            ACICostSummaryRichTextBox.Rtf = ACICostSummaryRichTextBox.Rtf.Replace("**DSQFt**", tempStr + tMaxDriveAreaSquareFeet.ToString(LSTR_STD_FORMAT));
             tempStr = "";
 
-            for (int x = 1; x <= (tMaxLen - tMaxBaseAreaSquareYards.ToString(LSTR_STD_FORMAT).Length); x++)
+            for (int x = 1; x <= (tMaxLen - tMaxBaseAreaSquareFeet.ToString(LSTR_STD_FORMAT).Length); x++)
             {
                 tempStr += " ";
             }
-            ACICostSummaryRichTextBox.Rtf = ACICostSummaryRichTextBox.Rtf.Replace("**CSQFt**", tempStr + tMaxBaseAreaSquareYards.ToString(LSTR_STD_FORMAT));
+            ACICostSummaryRichTextBox.Rtf = ACICostSummaryRichTextBox.Rtf.Replace("**CSQFt**", tempStr + tMaxBaseAreaSquareFeet.ToString(LSTR_STD_FORMAT));
             tempStr = "";
 
-            for (int x = 1; x <= (tMaxLen - tMaxOverallSquareYards.ToString(LSTR_STD_FORMAT).Length); x++)
+            for (int x = 1; x <= (tMaxLen - tMaxOverallSquareFeet.ToString(LSTR_STD_FORMAT).Length); x++)
             {
                 tempStr += " ";
             }
-            ACICostSummaryRichTextBox.Rtf = ACICostSummaryRichTextBox.Rtf.Replace("**TSQFt**", tempStr + tMaxOverallSquareYards.ToString(LSTR_STD_FORMAT));
+            ACICostSummaryRichTextBox.Rtf = ACICostSummaryRichTextBox.Rtf.Replace("**TSQFt**", tempStr + tMaxOverallSquareFeet.ToString(LSTR_STD_FORMAT));
 
             // The strength text and both thickness values share one width so they line up in the
             // same column.
@@ -468,18 +468,18 @@ namespace BRALAVEX.PavementAnalysis
             ACICostSummaryRichTextBox.Rtf = ACICostSummaryRichTextBox.Rtf.Replace("**DriveCost**", tempStr + calculatedMaxDriveAreaCost.ToString(LSTR_N_FORMAT));
 
             // A zero area gives a zero rate rather than a division error.
-            if (tMaxBaseAreaSquareYards == 0) calculatedMaxBaseAreaPerSqFtCost = 0;
-            else calculatedMaxBaseAreaPerSqFtCost = calculatedMaxBaseAreaCost / tMaxBaseAreaSquareYards;
+            if (tMaxBaseAreaSquareFeet == 0) calculatedMaxBaseAreaPerSqFtCost = 0;
+            else calculatedMaxBaseAreaPerSqFtCost = calculatedMaxBaseAreaCost / tMaxBaseAreaSquareFeet;
 
             calculatedMaxBaseAreaPerSqFtCost = Math.Round(calculatedMaxBaseAreaPerSqFtCost, 2);
 
-            if (tMaxDriveAreaSquareYards == 0) calculatedMaxDriveAreaPerSqFtCost = 0;
-            else calculatedMaxDriveAreaPerSqFtCost = calculatedMaxDriveAreaCost / tMaxDriveAreaSquareYards;
+            if (tMaxDriveAreaSquareFeet == 0) calculatedMaxDriveAreaPerSqFtCost = 0;
+            else calculatedMaxDriveAreaPerSqFtCost = calculatedMaxDriveAreaCost / tMaxDriveAreaSquareFeet;
 
             calculatedMaxDriveAreaPerSqFtCost = Math.Round(calculatedMaxDriveAreaPerSqFtCost, 2);
 
-            if ((tMaxBaseAreaSquareYards + tMaxDriveAreaSquareYards) == 0) calculatedMaxOverallPerSqFtCost = 0;
-            else calculatedMaxOverallPerSqFtCost = (calculatedMaxBaseAreaCost + calculatedMaxDriveAreaCost) / (tMaxBaseAreaSquareYards + tMaxDriveAreaSquareYards);
+            if ((tMaxBaseAreaSquareFeet + tMaxDriveAreaSquareFeet) == 0) calculatedMaxOverallPerSqFtCost = 0;
+            else calculatedMaxOverallPerSqFtCost = (calculatedMaxBaseAreaCost + calculatedMaxDriveAreaCost) / (tMaxBaseAreaSquareFeet + tMaxDriveAreaSquareFeet);
 
             tMaxLen = GetLongestLength(calculatedMaxBaseAreaPerSqFtCost.ToString(LSTR_N_FORMAT), calculatedMaxDriveAreaPerSqFtCost.ToString(LSTR_N_FORMAT), calculatedMaxOverallPerSqFtCost.ToString(LSTR_N_FORMAT));
             tempStr = "";

@@ -234,7 +234,7 @@ namespace BRALAVEX.PavementAnalysis
 		private System.Windows.Forms.Label costsAddlLightingLabel;
 		private System.Windows.Forms.TextBox costsBlackBaseTextBox;
 		private System.Windows.Forms.TabPage FinancialRatesTabPage;
-		private System.Windows.Forms.Button button1;
+		private System.Windows.Forms.Button applyDefaultsRatesButton;
 		private System.Windows.Forms.Label label11;
 		private System.Windows.Forms.Label label10;
 		private System.Windows.Forms.Label label8;

@@ -27,7 +27,7 @@ using AxMSChart20Lib;
 			decimal decDrivePortionExistingDesign = 0;
 			decimal decCarUnitCost = 0;
 			decimal decDriveUnitCost = 0;
-			decimal decectAggregateBaseCost = 0;
+			decimal decOtherBaseCost = 0;
 			decimal decFirstCostPerSQFt = 0;
 			decimal decTotalOwnershipCost = 0;
 			decimal decAnnualMaintenanceCost = 0;
@@ -264,11 +264,11 @@ using AxMSChart20Lib;
 			//calculate costs
 			if (this.specsCarStoneComboBox.SelectedIndex < 2)
 			{
-				decectAggregateBaseCost = DecimalFromBox(costsAggregateBaseSqYdInTextBox);
+				decOtherBaseCost = DecimalFromBox(costsAggregateBaseSqYdInTextBox);
 			} 
 			else 
 			{
-				decectAggregateBaseCost = DecimalFromBox(costsStabilizedSoilTextBox);
+				decOtherBaseCost = DecimalFromBox(costsStabilizedSoilTextBox);
 			}
 
 			// Each asphalt layer is inches / 12 times square feet, which gives cubic feet. That is
@@ -278,7 +278,7 @@ using AxMSChart20Lib;
 			// These use the lot box area, which does not include the curb strip.
 			decCarPortionExistingDesign = (DecimalFromBox(this.specsCarSurfaceInchesTextBox) / 12 * DecimalFromBox(this.carLotTextBox)  * this.asphSurfaceCourse / 2000 * DecimalFromBox(costsSurfaceAsphaltTextBox)) //surface 
 				+ ( DecimalFromBox(specsCarBaseInchesTextBox) / 12 * DecimalFromBox(this.carLotTextBox)  * this.asphBaseCourse / 2000 * DecimalFromBox(costsBlackBaseTextBox)) // base 
-				+ (DecimalFromBox(specsCarStoneInchesTextBox) * DecimalFromBox(carLotSqYrdTextBox) * decectAggregateBaseCost) //other
+				+ (DecimalFromBox(specsCarStoneInchesTextBox) * DecimalFromBox(carLotSqYrdTextBox) * decOtherBaseCost) //other
 				+ (DecimalFromBox(carCurbLnFtTextBox) * DecimalFromBox(this.costsConcreteCurbTextBox)); //curb
 
 			decCarPortionExistingDesign = Math.Round(decCarPortionExistingDesign, 2);
@@ -286,7 +286,7 @@ using AxMSChart20Lib;
 			//Total Excavating and Grading is added later
 			decDrivePortionExistingDesign = (DecimalFromBox(specsDriveSurfaceInchesTextBox) / 12 * DecimalFromBox(driveLotTextBox) * this.asphSurfaceCourse / 2000 * DecimalFromBox(costsSurfaceAsphaltTextBox))  //surface 
 				+ (DecimalFromBox(specsDriveBaseInchesTextBox) / 12 * DecimalFromBox(driveLotTextBox) * this.asphBaseCourse / 2000 * DecimalFromBox(costsBlackBaseTextBox)) //base
-				+ (DecimalFromBox(specsDriveStoneInchesTextBox) * DecimalFromBox(driveSqYdsTextBox) * decectAggregateBaseCost) // other
+				+ (DecimalFromBox(specsDriveStoneInchesTextBox) * DecimalFromBox(driveSqYdsTextBox) * decOtherBaseCost) // other
 				+ (DecimalFromBox(driveCurbTextBox)* DecimalFromBox(this.costsConcreteCurbTextBox)); //curb
 
 

@@ -572,7 +572,7 @@ namespace BRALAVEX.PavementAnalysis
 			costsRatesTabPage_Calculate();
 		}
 
-		private void button1_Click(object sender, System.EventArgs e)
+		private void applyDefaultsRatesButton_Click(object sender, System.EventArgs e)
 		{
 			// open personal configuration file
 			// sPAD.pcf and read XML			

@@ -428,7 +428,7 @@ namespace BRALAVEX.PavementAnalysis
             // 
             // FinancialRatesTabPage
             // 
-            this.FinancialRatesTabPage.Controls.Add(this.button1);
+            this.FinancialRatesTabPage.Controls.Add(this.applyDefaultsRatesButton);
             this.FinancialRatesTabPage.Controls.Add(this.label11);
             this.FinancialRatesTabPage.Controls.Add(this.label10);
             this.FinancialRatesTabPage.Controls.Add(this.label8);
@@ -444,14 +444,14 @@ namespace BRALAVEX.PavementAnalysis
             this.FinancialRatesTabPage.TabIndex = 0;
             this.FinancialRatesTabPage.Text = "Financial Rates";
             // 
-            // button1
+            // applyDefaultsRatesButton
             // 
-            this.button1.Location = new System.Drawing.Point(593, 394);
-            this.button1.Name = "button1";
-            this.button1.Size = new System.Drawing.Size(88, 23);
-            this.button1.TabIndex = 97;
-            this.button1.Text = "Apply Defaults";
-            this.button1.Click += new System.EventHandler(this.button1_Click);
+            this.applyDefaultsRatesButton.Location = new System.Drawing.Point(593, 394);
+            this.applyDefaultsRatesButton.Name = "applyDefaultsRatesButton";
+            this.applyDefaultsRatesButton.Size = new System.Drawing.Size(88, 23);
+            this.applyDefaultsRatesButton.TabIndex = 97;
+            this.applyDefaultsRatesButton.Text = "Apply Defaults";
+            this.applyDefaultsRatesButton.Click += new System.EventHandler(this.applyDefaultsRatesButton_Click);
             // 
             // label11
             // 

@@ -252,7 +252,7 @@ namespace BRALAVEX.PavementAnalysis
 			this.costsAddlLightingLabel = new System.Windows.Forms.Label();
 			this.costsBlackBaseTextBox = new System.Windows.Forms.TextBox();
 			this.FinancialRatesTabPage = new System.Windows.Forms.TabPage();
-			this.button1 = new System.Windows.Forms.Button();
+			this.applyDefaultsRatesButton = new System.Windows.Forms.Button();
 			this.label11 = new System.Windows.Forms.Label();
 			this.label10 = new System.Windows.Forms.Label();
 			this.label8 = new System.Windows.Forms.Label();

@@ -142,7 +142,7 @@ namespace PavementAnalysis.Tests
 			Click(form, 2, -1, "applyExistingDesignDefaultsButton");
 			Click(form, 3, 0, "applyDefaultsConcreteCostsButton");
 			Click(form, 3, 1, "applyDefaultsAsphaltCosts");
-			Click(form, 3, 2, "button1");
+			Click(form, 3, 2, "applyDefaultsRatesButton");
 			return form;
 		}
 
