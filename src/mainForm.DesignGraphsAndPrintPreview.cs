@@ -251,11 +251,11 @@ namespace BRALAVEX.PavementAnalysis
 				}
 				else
 				{
-					decimal dSpecsThicknessDrivingRounded;
-					dSpecsThicknessDrivingRounded = Math.Round(Convert.ToDecimal((dSpecsStoneThickParking + dSpecsBaseThickParking + dSpecsSurfaceThickParking)),0);
-					dSpecsThicknessDrivingRounded += 1;
-					designSummaryGraphParking.Plot.get_Axis(VtChAxisId.VtChAxisIdY, 1).ValueScale.Maximum = Convert.ToDouble(dSpecsThicknessDrivingRounded);
-					designSummaryGraphParking.Plot.get_Axis(VtChAxisId.VtChAxisIdY, 1).ValueScale.MajorDivision = Convert.ToInt16(dSpecsThicknessDrivingRounded);
+					decimal dSpecsThicknessParkingRounded;
+					dSpecsThicknessParkingRounded = Math.Round(Convert.ToDecimal((dSpecsStoneThickParking + dSpecsBaseThickParking + dSpecsSurfaceThickParking)),0);
+					dSpecsThicknessParkingRounded += 1;
+					designSummaryGraphParking.Plot.get_Axis(VtChAxisId.VtChAxisIdY, 1).ValueScale.Maximum = Convert.ToDouble(dSpecsThicknessParkingRounded);
+					designSummaryGraphParking.Plot.get_Axis(VtChAxisId.VtChAxisIdY, 1).ValueScale.MajorDivision = Convert.ToInt16(dSpecsThicknessParkingRounded);
 				}
 			}
 		}

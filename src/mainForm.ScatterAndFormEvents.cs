@@ -160,19 +160,19 @@ namespace BRALAVEX.PavementAnalysis
                 {
                     this.ACIThicknessParkingTextBox.Text = this.ACIThicknessParkingTextBox.Text + ".0";
                 }
-                decimal rnd;
+                decimal structuralNumber;
                 // An empty thickness box is treated as zero thickness rather than being passed to
                 // Convert, which would throw on an empty string.
                 if (this.ACIThicknessParkingTextBox.Text == "")
                 {
-                    rnd = PAD.ACIStructuralNumber(0, concreteCoefficient);
+                    structuralNumber = PAD.ACIStructuralNumber(0, concreteCoefficient);
                 }
                 else
                 {
-                    rnd = PAD.ACIStructuralNumber(Convert.ToDecimal(this.ACIThicknessParkingTextBox.Text), concreteCoefficient);
+                    structuralNumber = PAD.ACIStructuralNumber(Convert.ToDecimal(this.ACIThicknessParkingTextBox.Text), concreteCoefficient);
                 }
 
-                this.ACIStructuralParkingTextBox.Text = rnd.ToString();
+                this.ACIStructuralParkingTextBox.Text = structuralNumber.ToString();
 
                 if (this.ACIThicknessDrivingTextBox.Text.Length == 1)
                 {
@@ -180,14 +180,14 @@ namespace BRALAVEX.PavementAnalysis
                 }
                 if (this.ACIThicknessDrivingTextBox.Text == "")
                 {
-                    rnd = PAD.ACIStructuralNumber(0, concreteCoefficient);
+                    structuralNumber = PAD.ACIStructuralNumber(0, concreteCoefficient);
                 }
                 else
                 {
-                    rnd = PAD.ACIStructuralNumber(Convert.ToDecimal(this.ACIThicknessDrivingTextBox.Text), concreteCoefficient);
+                    structuralNumber = PAD.ACIStructuralNumber(Convert.ToDecimal(this.ACIThicknessDrivingTextBox.Text), concreteCoefficient);
                 }
 
-                this.ACIStructuralDrivingTextBox.Text = rnd.ToString();
+                this.ACIStructuralDrivingTextBox.Text = structuralNumber.ToString();
 
 
                     
@@ -211,15 +211,15 @@ namespace BRALAVEX.PavementAnalysis
 
                 PAD.FDAParkingAreaSurfaceCourse = this.depthSurfaceParkingTextBox.Text;
 
-                decimal requiredDepth = 0;
+                decimal requiredStructuralNumber = 0;
                 if (this.FDAParkingStructuralNumberTextBox.Text != "")
                 {
-                    requiredDepth = System.Convert.ToDecimal(this.FDAParkingStructuralNumberTextBox.Text);
+                    requiredStructuralNumber = System.Convert.ToDecimal(this.FDAParkingStructuralNumberTextBox.Text);
                 }
                 // The required structural number is turned into an asphalt base depth using the
                 // configured surface depth and the default surface and bituminous coefficients,
                 // and the result is rounded to 2 places. An empty box counts as zero.
-                decimal fdba = PAD.FullDepthAsphaltBaseCourse(requiredDepth, asphaltSurfaceCourseParking, fdaSurface, fdaBituminous);
+                decimal fdba = PAD.FullDepthAsphaltBaseCourse(requiredStructuralNumber, asphaltSurfaceCourseParking, fdaSurface, fdaBituminous);
                 fdba = System.Math.Round(fdba, 2);
                 this.depthBaseParkingTextBox.Text = fdba.ToString();
                 // A structural number of "0.0" is blanked so that an unset value is stored in PAD
@@ -243,12 +243,12 @@ namespace BRALAVEX.PavementAnalysis
 
                 PAD.FDADriveAreaSurfaceCourse = this.depthSurfaceDriveTextBox.Text;
 
-                requiredDepth = 0;
+                requiredStructuralNumber = 0;
                 if (this.FDADriveStructuralNumberTextBox.Text != "")
                 {
-                    requiredDepth = System.Convert.ToDecimal(this.FDADriveStructuralNumberTextBox.Text);
+                    requiredStructuralNumber = System.Convert.ToDecimal(this.FDADriveStructuralNumberTextBox.Text);
                 }
-                fdba = PAD.FullDepthAsphaltBaseCourse(requiredDepth, asphaltSurfaceCourseDrive, fdaSurface, fdaBituminous);
+                fdba = PAD.FullDepthAsphaltBaseCourse(requiredStructuralNumber, asphaltSurfaceCourseDrive, fdaSurface, fdaBituminous);
                 fdba = System.Math.Round(fdba, 2);
                 this.depthBaseDriveTextBox.Text = fdba.ToString();
                 if (this.FDADriveStructuralNumberTextBox.Text == "0.0")
